@@ -1,0 +1,662 @@
+using JALVIREX_Utils.PDF.PDFControl;
+
+namespace BelbeTix.Invoices
+{
+    public partial class invoicedratato2
+    {
+        private void InitializeComponentPart7()
+        {
+            // 
+            // lblProductName9
+            // 
+            this.lblProductName9.IsShowLineTop = false;
+            this.lblProductName9.LineColor = System.Drawing.Color.Black;
+            this.lblProductName9.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblProductName9.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName9.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName9.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName9.Location = new System.Drawing.Point(35, 176);
+            this.lblProductName9.MultiLine = false;
+            this.lblProductName9.Name = "lblProductName9";
+            this.lblProductName9.Size = new System.Drawing.Size(250, 22);
+            this.lblProductName9.TabIndex = 81;
+            this.lblProductName9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblRowNumber9
+            // 
+            this.lblRowNumber9.BackColor = System.Drawing.Color.Transparent;
+            this.lblRowNumber9.ColumnName = "";
+            this.lblRowNumber9.DBValue = "";
+            this.lblRowNumber9.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRowNumber9.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "printnumber9", TableRow = 0 };
+            this.lblRowNumber9.IsShowLineBottom = true;
+            this.lblRowNumber9.IsShowLineLeft = false;
+            this.lblRowNumber9.IsShowLineRight = true;
+            this.lblRowNumber9.IsShowLineTop = false;
+            this.lblRowNumber9.LineColor = System.Drawing.Color.Black;
+            this.lblRowNumber9.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblRowNumber9.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber9.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber9.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber9.Location = new System.Drawing.Point(0, 176);
+            this.lblRowNumber9.MultiLine = false;
+            this.lblRowNumber9.Name = "lblRowNumber9";
+            this.lblRowNumber9.Size = new System.Drawing.Size(35, 22);
+            this.lblRowNumber9.TabIndex = 80;
+            this.lblRowNumber9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblTTien8
+            // 
+            this.lblTTien8.BackColor = System.Drawing.Color.Transparent;
+            this.lblTTien8.ColumnName = "amount08";
+            this.lblTTien8.DBValue = "";
+            this.lblTTien8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTTien8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceamount8", TableRow = 0 };
+            this.lblTTien8.IsShowLineBottom = true;
+            this.lblTTien8.IsShowLineLeft = false;
+            this.lblTTien8.IsShowLineRight = true;
+            this.lblTTien8.IsShowLineTop = false;
+            this.lblTTien8.LineColor = System.Drawing.Color.Black;
+            this.lblTTien8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblTTien8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien8.Location = new System.Drawing.Point(455, 154);
+            this.lblTTien8.MultiLine = false;
+            this.lblTTien8.Name = "lblTTien8";
+            this.lblTTien8.Size = new System.Drawing.Size(85, 22);
+            this.lblTTien8.TabIndex = 79;
+            this.lblTTien8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblDG8
+            // 
+            this.lblDG8.BackColor = System.Drawing.Color.Transparent;
+            this.lblDG8.ColumnName = "price08";
+            this.lblDG8.DBValue = "";
+            this.lblDG8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDG8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceprice8", TableRow = 0 };
+            this.lblDG8.IsShowLineBottom = true;
+            this.lblDG8.IsShowLineLeft = false;
+            this.lblDG8.IsShowLineRight = true;
+            this.lblDG8.IsShowLineTop = false;
+            this.lblDG8.LineColor = System.Drawing.Color.Black;
+            this.lblDG8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDG8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG8.Location = new System.Drawing.Point(375, 154);
+            this.lblDG8.MultiLine = false;
+            this.lblDG8.Name = "lblDG8";
+            this.lblDG8.Size = new System.Drawing.Size(80, 22);
+            this.lblDG8.TabIndex = 78;
+            this.lblDG8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblSL8
+            // 
+            this.lblSL8.BackColor = System.Drawing.Color.Transparent;
+            this.lblSL8.ColumnName = "quantity08";
+            this.lblSL8.DBValue = "";
+            this.lblSL8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSL8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoicequantity8", TableRow = 0 };
+            this.lblSL8.IsShowLineBottom = true;
+            this.lblSL8.IsShowLineLeft = false;
+            this.lblSL8.IsShowLineRight = true;
+            this.lblSL8.IsShowLineTop = false;
+            this.lblSL8.LineColor = System.Drawing.Color.Black;
+            this.lblSL8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSL8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL8.Location = new System.Drawing.Point(330, 154);
+            this.lblSL8.MultiLine = false;
+            this.lblSL8.Name = "lblSL8";
+            this.lblSL8.Size = new System.Drawing.Size(45, 22);
+            this.lblSL8.TabIndex = 77;
+            this.lblSL8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblDVT8
+            // 
+            this.lblDVT8.BackColor = System.Drawing.Color.Transparent;
+            this.lblDVT8.ColumnName = "unitname08";
+            this.lblDVT8.DBValue = "";
+            this.lblDVT8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDVT8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceunitname8", TableRow = 0 };
+            this.lblDVT8.IsShowLineBottom = true;
+            this.lblDVT8.IsShowLineLeft = false;
+            this.lblDVT8.IsShowLineRight = true;
+            this.lblDVT8.IsShowLineTop = false;
+            this.lblDVT8.LineColor = System.Drawing.Color.Black;
+            this.lblDVT8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDVT8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT8.Location = new System.Drawing.Point(285, 154);
+            this.lblDVT8.MultiLine = false;
+            this.lblDVT8.Name = "lblDVT8";
+            this.lblDVT8.Size = new System.Drawing.Size(45, 22);
+            this.lblDVT8.TabIndex = 76;
+            this.lblDVT8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblProductName8
+            // 
+            this.lblProductName8.BackColor = System.Drawing.Color.Transparent;
+            this.lblProductName8.ColumnName = "productname08";
+            this.lblProductName8.DBValue = "";
+            this.lblProductName8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProductName8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceproductname18", TableRow = 0 };
+            this.lblProductName8.IsShowLineBottom = true;
+            this.lblProductName8.IsShowLineLeft = false;
+            this.lblProductName8.IsShowLineRight = true;
+            this.lblProductName8.IsShowLineTop = false;
+            this.lblProductName8.LineColor = System.Drawing.Color.Black;
+            this.lblProductName8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblProductName8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName8.Location = new System.Drawing.Point(35, 154);
+            this.lblProductName8.MultiLine = false;
+            this.lblProductName8.Name = "lblProductName8";
+            this.lblProductName8.Size = new System.Drawing.Size(250, 22);
+            this.lblProductName8.TabIndex = 75;
+            this.lblProductName8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblRowNumber8
+            // 
+            this.lblRowNumber8.BackColor = System.Drawing.Color.Transparent;
+            this.lblRowNumber8.ColumnName = "";
+            this.lblRowNumber8.DBValue = "";
+            this.lblRowNumber8.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRowNumber8.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "printnumber8", TableRow = 0 };
+            this.lblRowNumber8.IsShowLineBottom = true;
+            this.lblRowNumber8.IsShowLineLeft = false;
+            this.lblRowNumber8.IsShowLineRight = true;
+            this.lblRowNumber8.IsShowLineTop = false;
+            this.lblRowNumber8.LineColor = System.Drawing.Color.Black;
+            this.lblRowNumber8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblRowNumber8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber8.Location = new System.Drawing.Point(0, 154);
+            this.lblRowNumber8.MultiLine = false;
+            this.lblRowNumber8.Name = "lblRowNumber8";
+            this.lblRowNumber8.Size = new System.Drawing.Size(35, 22);
+            this.lblRowNumber8.TabIndex = 74;
+            this.lblRowNumber8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblTTien7
+            // 
+            this.lblTTien7.BackColor = System.Drawing.Color.Transparent;
+            this.lblTTien7.ColumnName = "amount07";
+            this.lblTTien7.DBValue = "";
+            this.lblTTien7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTTien7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceamount7", TableRow = 0 };
+            this.lblTTien7.IsShowLineBottom = true;
+            this.lblTTien7.IsShowLineLeft = false;
+            this.lblTTien7.IsShowLineRight = true;
+            this.lblTTien7.IsShowLineTop = false;
+            this.lblTTien7.LineColor = System.Drawing.Color.Black;
+            this.lblTTien7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblTTien7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien7.Location = new System.Drawing.Point(455, 132);
+            this.lblTTien7.MultiLine = false;
+            this.lblTTien7.Name = "lblTTien7";
+            this.lblTTien7.Size = new System.Drawing.Size(85, 22);
+            this.lblTTien7.TabIndex = 73;
+            this.lblTTien7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblDG7
+            // 
+            this.lblDG7.BackColor = System.Drawing.Color.Transparent;
+            this.lblDG7.ColumnName = "price07";
+            this.lblDG7.DBValue = "";
+            this.lblDG7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDG7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceprice7", TableRow = 0 };
+            this.lblDG7.IsShowLineBottom = true;
+            this.lblDG7.IsShowLineLeft = false;
+            this.lblDG7.IsShowLineRight = true;
+            this.lblDG7.IsShowLineTop = false;
+            this.lblDG7.LineColor = System.Drawing.Color.Black;
+            this.lblDG7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDG7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG7.Location = new System.Drawing.Point(375, 132);
+            this.lblDG7.MultiLine = false;
+            this.lblDG7.Name = "lblDG7";
+            this.lblDG7.Size = new System.Drawing.Size(80, 22);
+            this.lblDG7.TabIndex = 72;
+            this.lblDG7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblSL7
+            // 
+            this.lblSL7.BackColor = System.Drawing.Color.Transparent;
+            this.lblSL7.ColumnName = "quantity07";
+            this.lblSL7.DBValue = "";
+            this.lblSL7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSL7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoicequantity7", TableRow = 0 };
+            this.lblSL7.IsShowLineBottom = true;
+            this.lblSL7.IsShowLineLeft = false;
+            this.lblSL7.IsShowLineRight = true;
+            this.lblSL7.IsShowLineTop = false;
+            this.lblSL7.LineColor = System.Drawing.Color.Black;
+            this.lblSL7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSL7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL7.Location = new System.Drawing.Point(330, 132);
+            this.lblSL7.MultiLine = false;
+            this.lblSL7.Name = "lblSL7";
+            this.lblSL7.Size = new System.Drawing.Size(45, 22);
+            this.lblSL7.TabIndex = 71;
+            this.lblSL7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblDVT7
+            // 
+            this.lblDVT7.BackColor = System.Drawing.Color.Transparent;
+            this.lblDVT7.ColumnName = "unitname07";
+            this.lblDVT7.DBValue = "";
+            this.lblDVT7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDVT7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceunitname7", TableRow = 0 };
+            this.lblDVT7.IsShowLineBottom = true;
+            this.lblDVT7.IsShowLineLeft = false;
+            this.lblDVT7.IsShowLineRight = true;
+            this.lblDVT7.IsShowLineTop = false;
+            this.lblDVT7.LineColor = System.Drawing.Color.Black;
+            this.lblDVT7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDVT7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT7.Location = new System.Drawing.Point(285, 132);
+            this.lblDVT7.MultiLine = false;
+            this.lblDVT7.Name = "lblDVT7";
+            this.lblDVT7.Size = new System.Drawing.Size(45, 22);
+            this.lblDVT7.TabIndex = 70;
+            this.lblDVT7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblProductName7
+            // 
+            this.lblProductName7.BackColor = System.Drawing.Color.Transparent;
+            this.lblProductName7.ColumnName = "productname07";
+            this.lblProductName7.DBValue = "";
+            this.lblProductName7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProductName7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceproductname17", TableRow = 0 };
+            this.lblProductName7.IsShowLineBottom = true;
+            this.lblProductName7.IsShowLineLeft = false;
+            this.lblProductName7.IsShowLineRight = true;
+            this.lblProductName7.IsShowLineTop = false;
+            this.lblProductName7.LineColor = System.Drawing.Color.Black;
+            this.lblProductName7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblProductName7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName7.Location = new System.Drawing.Point(35, 132);
+            this.lblProductName7.MultiLine = false;
+            this.lblProductName7.Name = "lblProductName7";
+            this.lblProductName7.Size = new System.Drawing.Size(250, 22);
+            this.lblProductName7.TabIndex = 69;
+            this.lblProductName7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblRowNumber7
+            // 
+            this.lblRowNumber7.BackColor = System.Drawing.Color.Transparent;
+            this.lblRowNumber7.ColumnName = "";
+            this.lblRowNumber7.DBValue = "";
+            this.lblRowNumber7.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRowNumber7.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "printnumber7", TableRow = 0 };
+            this.lblRowNumber7.IsShowLineBottom = true;
+            this.lblRowNumber7.IsShowLineLeft = false;
+            this.lblRowNumber7.IsShowLineRight = true;
+            this.lblRowNumber7.IsShowLineTop = false;
+            this.lblRowNumber7.LineColor = System.Drawing.Color.Black;
+            this.lblRowNumber7.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblRowNumber7.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber7.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber7.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber7.Location = new System.Drawing.Point(0, 132);
+            this.lblRowNumber7.MultiLine = false;
+            this.lblRowNumber7.Name = "lblRowNumber7";
+            this.lblRowNumber7.Size = new System.Drawing.Size(35, 22);
+            this.lblRowNumber7.TabIndex = 68;
+            this.lblRowNumber7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblTTien6
+            // 
+            this.lblTTien6.BackColor = System.Drawing.Color.Transparent;
+            this.lblTTien6.ColumnName = "amount06";
+            this.lblTTien6.DBValue = "";
+            this.lblTTien6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTTien6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceamount6", TableRow = 0 };
+            this.lblTTien6.IsShowLineBottom = true;
+            this.lblTTien6.IsShowLineLeft = false;
+            this.lblTTien6.IsShowLineRight = true;
+            this.lblTTien6.IsShowLineTop = false;
+            this.lblTTien6.LineColor = System.Drawing.Color.Black;
+            this.lblTTien6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblTTien6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien6.Location = new System.Drawing.Point(455, 110);
+            this.lblTTien6.MultiLine = false;
+            this.lblTTien6.Name = "lblTTien6";
+            this.lblTTien6.Size = new System.Drawing.Size(85, 22);
+            this.lblTTien6.TabIndex = 67;
+            this.lblTTien6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblDG6
+            // 
+            this.lblDG6.BackColor = System.Drawing.Color.Transparent;
+            this.lblDG6.ColumnName = "price06";
+            this.lblDG6.DBValue = "";
+            this.lblDG6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDG6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceprice6", TableRow = 0 };
+            this.lblDG6.IsShowLineBottom = true;
+            this.lblDG6.IsShowLineLeft = false;
+            this.lblDG6.IsShowLineRight = true;
+            this.lblDG6.IsShowLineTop = false;
+            this.lblDG6.LineColor = System.Drawing.Color.Black;
+            this.lblDG6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDG6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG6.Location = new System.Drawing.Point(375, 110);
+            this.lblDG6.MultiLine = false;
+            this.lblDG6.Name = "lblDG6";
+            this.lblDG6.Size = new System.Drawing.Size(80, 22);
+            this.lblDG6.TabIndex = 66;
+            this.lblDG6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblSL6
+            // 
+            this.lblSL6.BackColor = System.Drawing.Color.Transparent;
+            this.lblSL6.ColumnName = "quantity06";
+            this.lblSL6.DBValue = "";
+            this.lblSL6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSL6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoicequantity6", TableRow = 0 };
+            this.lblSL6.IsShowLineBottom = true;
+            this.lblSL6.IsShowLineLeft = false;
+            this.lblSL6.IsShowLineRight = true;
+            this.lblSL6.IsShowLineTop = false;
+            this.lblSL6.LineColor = System.Drawing.Color.Black;
+            this.lblSL6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSL6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL6.Location = new System.Drawing.Point(330, 110);
+            this.lblSL6.MultiLine = false;
+            this.lblSL6.Name = "lblSL6";
+            this.lblSL6.Size = new System.Drawing.Size(45, 22);
+            this.lblSL6.TabIndex = 65;
+            this.lblSL6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblDVT6
+            // 
+            this.lblDVT6.BackColor = System.Drawing.Color.Transparent;
+            this.lblDVT6.ColumnName = "unitname06";
+            this.lblDVT6.DBValue = "";
+            this.lblDVT6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDVT6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceunitname6", TableRow = 0 };
+            this.lblDVT6.IsShowLineBottom = true;
+            this.lblDVT6.IsShowLineLeft = false;
+            this.lblDVT6.IsShowLineRight = true;
+            this.lblDVT6.IsShowLineTop = false;
+            this.lblDVT6.LineColor = System.Drawing.Color.Black;
+            this.lblDVT6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDVT6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT6.Location = new System.Drawing.Point(285, 110);
+            this.lblDVT6.MultiLine = false;
+            this.lblDVT6.Name = "lblDVT6";
+            this.lblDVT6.Size = new System.Drawing.Size(45, 22);
+            this.lblDVT6.TabIndex = 64;
+            this.lblDVT6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblProductName6
+            // 
+            this.lblProductName6.BackColor = System.Drawing.Color.Transparent;
+            this.lblProductName6.ColumnName = "productname06";
+            this.lblProductName6.DBValue = "";
+            this.lblProductName6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProductName6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceproductname16", TableRow = 0 };
+            this.lblProductName6.IsShowLineBottom = true;
+            this.lblProductName6.IsShowLineLeft = false;
+            this.lblProductName6.IsShowLineRight = true;
+            this.lblProductName6.IsShowLineTop = false;
+            this.lblProductName6.LineColor = System.Drawing.Color.Black;
+            this.lblProductName6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblProductName6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblProductName6.Location = new System.Drawing.Point(35, 110);
+            this.lblProductName6.MultiLine = false;
+            this.lblProductName6.Name = "lblProductName6";
+            this.lblProductName6.Size = new System.Drawing.Size(250, 22);
+            this.lblProductName6.TabIndex = 63;
+            this.lblProductName6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblRowNumber6
+            // 
+            this.lblRowNumber6.BackColor = System.Drawing.Color.Transparent;
+            this.lblRowNumber6.ColumnName = "";
+            this.lblRowNumber6.DBValue = "";
+            this.lblRowNumber6.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRowNumber6.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "printnumber6", TableRow = 0 };
+            this.lblRowNumber6.IsShowLineBottom = true;
+            this.lblRowNumber6.IsShowLineLeft = false;
+            this.lblRowNumber6.IsShowLineRight = true;
+            this.lblRowNumber6.IsShowLineTop = false;
+            this.lblRowNumber6.LineColor = System.Drawing.Color.Black;
+            this.lblRowNumber6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblRowNumber6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber6.Location = new System.Drawing.Point(0, 110);
+            this.lblRowNumber6.MultiLine = false;
+            this.lblRowNumber6.Name = "lblRowNumber6";
+            this.lblRowNumber6.Size = new System.Drawing.Size(35, 22);
+            this.lblRowNumber6.TabIndex = 62;
+            this.lblRowNumber6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblTTien5
+            // 
+            this.lblTTien5.BackColor = System.Drawing.Color.Transparent;
+            this.lblTTien5.ColumnName = "amount05";
+            this.lblTTien5.DBValue = "";
+            this.lblTTien5.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTTien5.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceamount5", TableRow = 0 };
+            this.lblTTien5.IsShowLineBottom = true;
+            this.lblTTien5.IsShowLineLeft = false;
+            this.lblTTien5.IsShowLineRight = true;
+            this.lblTTien5.IsShowLineTop = false;
+            this.lblTTien5.LineColor = System.Drawing.Color.Black;
+            this.lblTTien5.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblTTien5.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien5.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien5.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien5.Location = new System.Drawing.Point(455, 88);
+            this.lblTTien5.MultiLine = false;
+            this.lblTTien5.Name = "lblTTien5";
+            this.lblTTien5.Size = new System.Drawing.Size(85, 22);
+            this.lblTTien5.TabIndex = 61;
+            this.lblTTien5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblSL5
+            // 
+            this.lblSL5.BackColor = System.Drawing.Color.Transparent;
+            this.lblSL5.ColumnName = "quantity05";
+            this.lblSL5.DBValue = "";
+            this.lblSL5.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSL5.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoicequantity5", TableRow = 0 };
+            this.lblSL5.IsShowLineBottom = true;
+            this.lblSL5.IsShowLineLeft = false;
+            this.lblSL5.IsShowLineRight = true;
+            this.lblSL5.IsShowLineTop = false;
+            this.lblSL5.LineColor = System.Drawing.Color.Black;
+            this.lblSL5.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSL5.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL5.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL5.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL5.Location = new System.Drawing.Point(330, 88);
+            this.lblSL5.MultiLine = false;
+            this.lblSL5.Name = "lblSL5";
+            this.lblSL5.Size = new System.Drawing.Size(45, 22);
+            this.lblSL5.TabIndex = 59;
+            this.lblSL5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblDVT5
+            // 
+            this.lblDVT5.BackColor = System.Drawing.Color.Transparent;
+            this.lblDVT5.ColumnName = "unitname05";
+            this.lblDVT5.DBValue = "";
+            this.lblDVT5.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDVT5.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceunitname5", TableRow = 0 };
+            this.lblDVT5.IsShowLineBottom = true;
+            this.lblDVT5.IsShowLineLeft = false;
+            this.lblDVT5.IsShowLineRight = true;
+            this.lblDVT5.IsShowLineTop = false;
+            this.lblDVT5.LineColor = System.Drawing.Color.Black;
+            this.lblDVT5.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDVT5.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT5.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT5.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT5.Location = new System.Drawing.Point(285, 88);
+            this.lblDVT5.MultiLine = false;
+            this.lblDVT5.Name = "lblDVT5";
+            this.lblDVT5.Size = new System.Drawing.Size(45, 22);
+            this.lblDVT5.TabIndex = 58;
+            this.lblDVT5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblRowNumber5
+            // 
+            this.lblRowNumber5.BackColor = System.Drawing.Color.Transparent;
+            this.lblRowNumber5.ColumnName = "";
+            this.lblRowNumber5.DBValue = "";
+            this.lblRowNumber5.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRowNumber5.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "printnumber5", TableRow = 0 };
+            this.lblRowNumber5.IsShowLineBottom = true;
+            this.lblRowNumber5.IsShowLineLeft = false;
+            this.lblRowNumber5.IsShowLineRight = true;
+            this.lblRowNumber5.IsShowLineTop = false;
+            this.lblRowNumber5.LineColor = System.Drawing.Color.Black;
+            this.lblRowNumber5.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblRowNumber5.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber5.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber5.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblRowNumber5.Location = new System.Drawing.Point(0, 88);
+            this.lblRowNumber5.MultiLine = false;
+            this.lblRowNumber5.Name = "lblRowNumber5";
+            this.lblRowNumber5.Size = new System.Drawing.Size(35, 22);
+            this.lblRowNumber5.TabIndex = 56;
+            this.lblRowNumber5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblTTien4
+            // 
+            this.lblTTien4.BackColor = System.Drawing.Color.Transparent;
+            this.lblTTien4.ColumnName = "amount04";
+            this.lblTTien4.DBValue = "";
+            this.lblTTien4.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTTien4.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceamount4", TableRow = 0 };
+            this.lblTTien4.IsShowLineBottom = true;
+            this.lblTTien4.IsShowLineLeft = false;
+            this.lblTTien4.IsShowLineRight = true;
+            this.lblTTien4.IsShowLineTop = false;
+            this.lblTTien4.LineColor = System.Drawing.Color.Black;
+            this.lblTTien4.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblTTien4.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien4.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien4.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblTTien4.Location = new System.Drawing.Point(455, 66);
+            this.lblTTien4.MultiLine = false;
+            this.lblTTien4.Name = "lblTTien4";
+            this.lblTTien4.Size = new System.Drawing.Size(85, 22);
+            this.lblTTien4.TabIndex = 55;
+            this.lblTTien4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblDG4
+            // 
+            this.lblDG4.BackColor = System.Drawing.Color.Transparent;
+            this.lblDG4.ColumnName = "price04";
+            this.lblDG4.DBValue = "";
+            this.lblDG4.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDG4.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceprice4", TableRow = 0 };
+            this.lblDG4.IsShowLineBottom = true;
+            this.lblDG4.IsShowLineLeft = false;
+            this.lblDG4.IsShowLineRight = true;
+            this.lblDG4.IsShowLineTop = false;
+            this.lblDG4.LineColor = System.Drawing.Color.Black;
+            this.lblDG4.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDG4.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG4.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG4.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDG4.Location = new System.Drawing.Point(375, 66);
+            this.lblDG4.MultiLine = false;
+            this.lblDG4.Name = "lblDG4";
+            this.lblDG4.Size = new System.Drawing.Size(80, 22);
+            this.lblDG4.TabIndex = 54;
+            this.lblDG4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lblSL4
+            // 
+            this.lblSL4.BackColor = System.Drawing.Color.Transparent;
+            this.lblSL4.ColumnName = "quantity04";
+            this.lblSL4.DBValue = "";
+            this.lblSL4.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSL4.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoicequantity4", TableRow = 0 };
+            this.lblSL4.IsShowLineBottom = true;
+            this.lblSL4.IsShowLineLeft = false;
+            this.lblSL4.IsShowLineRight = true;
+            this.lblSL4.IsShowLineTop = false;
+            this.lblSL4.LineColor = System.Drawing.Color.Black;
+            this.lblSL4.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSL4.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL4.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL4.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSL4.Location = new System.Drawing.Point(330, 66);
+            this.lblSL4.MultiLine = false;
+            this.lblSL4.Name = "lblSL4";
+            this.lblSL4.Size = new System.Drawing.Size(45, 22);
+            this.lblSL4.TabIndex = 53;
+            this.lblSL4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblDVT4
+            // 
+            this.lblDVT4.BackColor = System.Drawing.Color.Transparent;
+            this.lblDVT4.ColumnName = "unitname04";
+            this.lblDVT4.DBValue = "";
+            this.lblDVT4.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDVT4.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceunitname4", TableRow = 0 };
+            this.lblDVT4.IsShowLineBottom = true;
+            this.lblDVT4.IsShowLineLeft = false;
+            this.lblDVT4.IsShowLineRight = true;
+            this.lblDVT4.IsShowLineTop = false;
+            this.lblDVT4.LineColor = System.Drawing.Color.Black;
+            this.lblDVT4.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblDVT4.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT4.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT4.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblDVT4.Location = new System.Drawing.Point(285, 66);
+            this.lblDVT4.MultiLine = false;
+            this.lblDVT4.Name = "lblDVT4";
+            this.lblDVT4.Size = new System.Drawing.Size(45, 22);
+            this.lblDVT4.TabIndex = 52;
+            this.lblDVT4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblProductName4
+            // 
+            this.lblProductName4.BackColor = System.Drawing.Color.Transparent;
+            this.lblProductName4.ColumnName = "productname04";
+            this.lblProductName4.DBValue = "";
+            this.lblProductName4.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblProductName4.FPdfProperties = new FPdfProperties() { Rotation = 0, TableColumn = "invoiceproductname14", TableRow = 0 };
+            this.lblProductName4.IsShowLineBottom = true;
+            this.lblProductName4.IsShowLineLeft = false;
+            this.lblProductName4.IsShowLineRight = true;
+            this.lblProductName4.IsShowLineTop = false;
+            this.lblProductName4.LineColor = System.Drawing.Color.Black;
+            this.lblProductName4.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblProductName4.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+        }
+    }
+}
