@@ -1,4 +1,3 @@
-using JALVIREX_Utils.CustomControl;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;

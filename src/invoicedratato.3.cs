@@ -2,10 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using JALVIREX_Utils;
 using JALVIREX_Utils.PDF.PDFControl;
-using JALVIREX_Utils.PDF.PDFUse;
-using JALVIREX_Utils.PDF.PDFUse.Export;
-using JALVIREX_Utils.PDF.PDFUse.Print;
-using JALVIREX_Utils.PDF.PDFUse.Preview;
 using System.Drawing.Imaging;
 
 namespace BelbeTix.Invoices

@@ -1,4 +1,3 @@
-using BelbeTix.Properties;
 
 namespace BelbeTix.Invoices
 {

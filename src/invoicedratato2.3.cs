@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using JALVIREX_Utils;
-using JALVIREX_Utils.Util;
 using JALVIREX_Utils.PDF.PDFControl;
 using System.Drawing.Printing;
 

@@ -478,7 +478,7 @@ namespace BelbeTix.Invoices
             this.pnlSignatureBuyer.Location = new Point(0x1 , 0x371);
             this.pnlSignatureBuyer.MaxRow = 1;
             this.pnlSignatureBuyer.Name = "pnlSignatureBuyer";
-            this.pnlSignatureBuyer.PageType = PDFLib.PageType.A5Horizalhoz;
+            this.pnlSignatureBuyer.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A5Horizalhoz;
             this.pnlSignatureBuyer.PnDetail= null;
             this.pnlSignatureBuyer.Size = new Size(0x13a, 0x4c);
             this.pnlSignatureBuyer.TabIndex = 0x7c;

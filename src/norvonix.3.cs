@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using JALVIREX_Utils.PDF.PDFLib;
-using JALVIREX_Utils.TwainDLLLib;
 using JALVIREX_Utils.PDF.PDFControl;
-using JALVIREX_Utils.PDF.PDFViewer;
 using System.Drawing.Drawing2D;
 using BelbeTix;
 
