@@ -6,7 +6,6 @@ namespace GalsaNor.Properties
     internal class Resources
     {
         private static System.Resources.ResourceManager resourceMan;
-        private static System.Globalization.CultureInfo resourceCulture;
 
         internal static System.Resources.ResourceManager ResourceManager
         {
@@ -20,52 +19,52 @@ namespace GalsaNor.Properties
 
         internal static System.Drawing.Bitmap logo_selneria
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_selneria", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_selneria"); }
         }
 
         internal static System.Drawing.Bitmap logo_ralvirix_vietnam
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_ralvirix_vietnam", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_ralvirix_vietnam"); }
         }
 
         internal static System.Drawing.Bitmap logo_ralvirix_vietnam_blur
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_ralvirix_vietnam_blur", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_ralvirix_vietnam_blur"); }
         }
 
         internal static System.Drawing.Bitmap jalvirex_invoice_logo_detail
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("jalvirex_invoice_logo_detail", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("jalvirex_invoice_logo_detail"); }
         }
 
         internal static System.Drawing.Bitmap tick_color_narrow
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("tick_color_narrow", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("tick_color_narrow"); }
         }
 
         internal static System.Drawing.Bitmap tick_center
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("tick_center", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("tick_center"); }
         }
 
         internal static System.Drawing.Bitmap logo_color
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_color", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_color"); }
         }
 
         internal static System.Drawing.Bitmap logo_color_blur
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_color_blur", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_color_blur"); }
         }
 
         internal static System.Drawing.Bitmap logo_dmn_blur
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_dmn_blur", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_dmn_blur"); }
         }
 
         internal static System.Drawing.Bitmap logo_dmn_black
         {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_dmn_black", resourceCulture); }
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("logo_dmn_black"); }
         }
     }
 }
