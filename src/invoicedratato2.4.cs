@@ -272,15 +272,15 @@ namespace BelbeTix.Invoices
                 // Each inner array must list labels in the same order as astrIds.
                 FPdfLabel[][] aReportLabel = new FPdfLabel[][] { 
                 new FPdfLabel[] {lblRowNumber1,lblProductName1,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber2,lblProductName2,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber3,lblProductName3,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber4,lblProductName4,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber5,lblProductName5,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber6,lblProductName6,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber7,lblProductName7,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber8,lblProductName8,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber9,lblProductName9,lblDVT1,lblSL1,lblDG1,lblTTien1},
-                new FPdfLabel[] {lblRowNumber10,lblProductName10,lblDVT1,lblSL1,lblDG1,lblTTien1},
+                new FPdfLabel[] {lblRowNumber2,lblProductName2,lblDVT2,lblSL2,lblDG2,lblTTien2},
+                new FPdfLabel[] {lblRowNumber3,lblProductName3,lblDVT3,lblSL3,lblDG3,lblTTien3},
+                new FPdfLabel[] {lblRowNumber4,lblProductName4,lblDVT4,lblSL4,lblDG4,lblTTien4},
+                new FPdfLabel[] {lblRowNumber5,lblProductName5,lblDVT5,lblSL5,lblDG5,lblTTien5},
+                new FPdfLabel[] {lblRowNumber6,lblProductName6,lblDVT6,lblSL6,lblDG6,lblTTien6},
+                new FPdfLabel[] {lblRowNumber7,lblProductName7,lblDVT7,lblSL7,lblDG7,lblTTien7},
+                new FPdfLabel[] {lblRowNumber8,lblProductName8,lblDVT8,lblSL8,lblDG8,lblTTien8},
+                new FPdfLabel[] {lblRowNumber9,lblProductName9,lblDVT9,lblSL9,lblDG9,lblTTien9},
+                new FPdfLabel[] {lblRowNumber10,lblProductName10,lblDVT10,lblSL10,lblDG10,lblTTien10},
             };
 
                 for (int i = 0; i < aReportLabel.Length; i++)

@@ -104,14 +104,14 @@ namespace BelbeTix.Invoices
                 JALVIREX_Utils.PDF.PDFControl.FPdfLabel[][] items = 
                 {
                     new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber1,lblProductName1,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber2,lblProductName2,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber3,lblProductName3,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber4,lblProductName4,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber5,lblProductName5,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber6,lblProductName6,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber7,lblProductName7,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber8,lblProductName8,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber9,lblProductName9,lblDVT1, lblSL1, lblDG1, lblTTien1 }
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber2,lblProductName2,lblDVT2, lblSL2, lblDG2, lblTTien2 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber3,lblProductName3,lblDVT3, lblSL3, lblDG3, lblTTien3 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber4,lblProductName4,lblDVT4, lblSL4, lblDG4, lblTTien4 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber5,lblProductName5,lblDVT5, lblSL5, lblDG5, lblTTien5 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber6,lblProductName6,lblDVT6, lblSL6, lblDG6, lblTTien6 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber7,lblProductName7,lblDVT7, lblSL7, lblDG7, lblTTien7 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber8,lblProductName8,lblDVT8, lblSL8, lblDG8, lblTTien8 },
+                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber9,lblProductName9,lblDVT9, lblSL9, lblDG9, lblTTien9 }
                 };
                 for (int i = 0; i < items.Length; i++)
                 {
