@@ -259,7 +259,7 @@ namespace BelbeTix.Invoices
 
                         //Nếu trong Datatable có chứa column được ánh xạ
                         if (dt.Columns.Contains(lbControl.FPdfProperties.TableColumn))
-                            ctrl.Text = dt.Rows[0][lbControl.FPdfProperties.TableColumn].ToString();
+                            ctrl.Text = dt.Rows[idx][lbControl.FPdfProperties.TableColumn].ToString();
                     }
                     //Là các control dạng textbox
                     else if (ctrl is FPdfText)
@@ -268,12 +268,12 @@ namespace BelbeTix.Invoices
 
                         //Nếu trong Datatable có chứa column được ánh xạ
                         if (dt.Columns.Contains(txtControl.FPdfProperties.TableColumn))
-                            ctrl.Text = dt.Rows[0][txtControl.FPdfProperties.TableColumn].ToString();
+                            ctrl.Text = dt.Rows[idx][txtControl.FPdfProperties.TableColumn].ToString();
 
                     }
                     else if (ctrl is FPdfPanel) {
                         // The same table and index are passed down, so labels in nested panels
-                        // such as the detail and signature areas are filled from the same row 0.
+                        // such as the detail and signature areas are filled from the same row idx.
                         SetValue(dt, idx, ctrl as FPdfPanel);
                     }
                 }
@@ -368,9 +368,10 @@ namespace BelbeTix.Invoices
         {
             set
             {
-                // This writes only the title line, and any value gives the banner. Setting
+                // This writes only the title line, and only true gives the banner. Setting
                 // IsPrintToPaper or IsPrintPDF afterwards replaces or clears it, so set this last.
-                this.lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value)
+                    this.lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
                     
             }
         }
