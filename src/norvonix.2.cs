@@ -273,7 +273,7 @@ namespace BelbeTix.Invoices
                     // The sign date is shown only when a signer name exists. The signer label
                     // above is set even when the name is empty.
                     if (name != "")
-                        lblSignDate.Text = "Ngày ký: Ngày " + dateArr[0] + " tháng " + dateArr[1] + " năm " + dateArr[2].Substring(0, 4);
+                        lblSignDate.Text = "Ngày ký: Ngày " + dateArr[0] + " tháng " + dateArr[1] + " năm " + (dateArr[2].Length > 4 ? dateArr[2].Substring(0, 4) : dateArr[2]);
                 }
 
                 // These labels are filled whether or not the date could be split, unless an
