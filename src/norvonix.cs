@@ -347,14 +347,14 @@ namespace BelbeTix.Invoices
         }
 
         /// <summary>
-        /// The title is set whatever the value is, even false. Assigning false does not remove the
-        /// cancelled mark.
+        /// The title is set only when the value is true. Assigning false leaves the title as it
+        /// is.
         /// </summary>
         public bool IsCancel
         {
             set
             {
-                lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value) lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
             }
         }
 
