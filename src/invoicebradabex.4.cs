@@ -33,7 +33,7 @@ namespace BelbeTix.Invoices
         }
 
         /// <summary>
-        /// Copies row 0 of dt into every label and text box whose bound column exists in dt,
+        /// Copies row idx of dt into every label and text box whose bound column exists in dt,
         /// recursing into nested panels. Controls with no matching column keep their text. Any
         /// exception, such as an empty table, stops the walk silently, so some controls may already
         /// be filled.
@@ -51,7 +51,7 @@ namespace BelbeTix.Invoices
                         lbl = item as FPdfLabel;
                         if (dt.Columns.Contains(lbl.FPdfProperties.TableColumn))
                         {
-                            lbl.Text = dt.Rows[0][lbl.FPdfProperties.TableColumn].ToString();
+                            lbl.Text = dt.Rows[idx][lbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (item is FPdfText)
@@ -59,7 +59,7 @@ namespace BelbeTix.Invoices
                         txt = item as FPdfText;
                         if (dt.Columns.Contains(txt.FPdfProperties.TableColumn))
                         {
-                            txt.Text = dt.Rows[0][txt.FPdfProperties.TableColumn].ToString();
+                            txt.Text = dt.Rows[idx][txt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (item is FPdfPanel)
@@ -126,11 +126,11 @@ namespace BelbeTix.Invoices
         }
         public bool IsCancel
         {
-            // The assigned value is ignored, and only the title changes. A later IsPrintPDF, or
-            // IsPrintToPaper set to false, clears the title again.
+            // Only true changes the title. A later IsPrintPDF, or IsPrintToPaper set to false,
+            // clears the title again.
             set
             {
-                lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value) lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
             }
         }
 
@@ -368,7 +368,7 @@ namespace BelbeTix.Invoices
                 {
                     lblDateCreate.Text = "Ngày " + strArr[0] + " tháng " + strArr[1] + " năm " + strArr[2];
                     if (sellersignedname != "")
-                        lblSignDate.Text = "Ngày ký: Ngày " + strArr[0] + " tháng " + strArr[1] + " năm " + strArr[2].Substring(0, 4);
+                        lblSignDate.Text = "Ngày ký: Ngày " + strArr[0] + " tháng " + strArr[1] + " năm " + (strArr[2].Length > 4 ? strArr[2].Substring(0, 4) : strArr[2]);
                 }
                 string buyersignedname = dr["buyersignedname"].ToString();
                 if (buyersignedname.Trim() != "")
