@@ -45,9 +45,9 @@ namespace BelbeTix.Invoices
                         addlbl = ctrl as FPdfLabel;
                         if (dt.Columns.Contains(addlbl.FPdfProperties.TableColumn))
                         {
-                            // Each bound label takes its value from row 0 only. Controls whose
+                            // Each bound label takes its value from row idx only. Controls whose
                             // TableColumn is not a column of the table keep their current text.
-                            addlbl.Text = dt.Rows[0][addlbl.FPdfProperties.TableColumn].ToString();
+                            addlbl.Text = dt.Rows[idx][addlbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfText)
@@ -55,7 +55,7 @@ namespace BelbeTix.Invoices
                         addtxt = ctrl as FPdfText;
                         if (dt.Columns.Contains(addtxt.FPdfProperties.TableColumn))
                         {
-                            addtxt.Text = dt.Rows[0][addtxt.FPdfProperties.TableColumn].ToString();
+                            addtxt.Text = dt.Rows[idx][addtxt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfPanel)
@@ -118,14 +118,14 @@ namespace BelbeTix.Invoices
             dateToPapper.Text = "Ngày chuyển đổi: Ngày " + cur.Day.ToString("00") + " tháng " + cur.Month.ToString("00") + " năm " + cur.Year;
         }
         /// <summary>
-        /// The assigned value is ignored. Any assignment marks the invoice as cancelled by
-        /// replacing the subtitle, including one made after IsPrintToPaper set it.
+        /// Assigning true marks the invoice as cancelled by replacing the subtitle, including one
+        /// made after IsPrintToPaper set it.
         /// </summary>
         public bool IsCancel
         {
             set
             {
-                lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value) lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
             }
         }
         public bool IsPrintTemplate
@@ -427,16 +427,15 @@ namespace BelbeTix.Invoices
                 if (arrdate.Length > 2)
                 {
                     // Only the first four characters of the year part are kept, so a value like
-                    // "05/03/2024 10:00" shows the year as "2024". A year part shorter than four
-                    // characters throws, which the catch below swallows, leaving the later labels
-                    // unfilled.
-                    lblDateCreate.Text = "Ngày " + arrdate[0] + " tháng " + arrdate[1] + " năm " + arrdate[2].Substring(0, 4);
+                    // "05/03/2024 10:00" shows the year as "2024". A shorter year part is shown
+                    // whole.
+                    lblDateCreate.Text = "Ngày " + arrdate[0] + " tháng " + arrdate[1] + " năm " + (arrdate[2].Length > 4 ? arrdate[2].Substring(0, 4) : arrdate[2]);
                     // The signing date is filled only when a signer name is present. It reuses the
                     // issue date's day, month and year.
                     if (seller_signed_name != "")
                         lblSignDate.Text = "Ngày ký: Ngày " +
                                                  arrdate[0] + " tháng " +
-                                                  arrdate[1] + " năm " + arrdate[2].Substring(0, 4);
+                                                  arrdate[1] + " năm " + (arrdate[2].Length > 4 ? arrdate[2].Substring(0, 4) : arrdate[2]);
                 }
 
                 lblInvoiceTempate.Text = dr["templateCode"].ToString();
