@@ -228,10 +228,9 @@ namespace BelbeTix.Invoices
 					fPdfLabel81.Text=d[2];
 					// The signing date appears only when a signer name is present. Only the first
 					// four characters of the year part are used, so a trailing time such as "2024
-					// 10:30" is cut off; a year shorter than four characters throws and stops the
-					// fill.
+					// 10:30" is cut off; a shorter year is shown whole.
 					if (signby != "")
-						lblSignDate.Text = "Ngày ký: Ngày " + d[0] + " tháng " + d[1] + " năm " + d[2].Substring(0, 4);
+						lblSignDate.Text = "Ngày ký: Ngày " + d[0] + " tháng " + d[1] + " năm " + (d[2].Length > 4 ? d[2].Substring(0, 4) : d[2]);
 				}
 				
 					// header

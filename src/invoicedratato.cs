@@ -207,18 +207,18 @@ namespace BelbeTix.Invoices
             this.IsPrintTemplate = false;
         }
         /// <summary>
-        /// Fills the control from the first row of the table, starting at the outer contents panel.
+        /// Fills the control from row idx of the table, starting at the outer contents panel.
         /// </summary>
         public void SetValue(DataTable dt, int idx) => SetValue(dt, idx, this.pnlContents);
         /// <summary>
-        /// Walks the controls of the panel, recursing into nested panels. Only row 0 is ever read;
-        /// idx is passed along to nested panels but never used to pick a row. A label or text box
-        /// is filled only when its TableColumn names a column of the table, so controls bound to
-        /// absent columns keep their design-time text.
+        /// Walks the controls of the panel, recursing into nested panels. Row idx is read, and idx is
+        /// passed along to nested panels. A label or text box is filled only when its TableColumn
+        /// names a column of the table, so controls bound to absent columns keep their design-time
+        /// text.
         /// </summary>
         public void SetValue(DataTable dt, int idx, FPdfPanel pnl)
         {
-            // Any exception, such as an empty table where row 0 does not exist, is swallowed here
+            // Any exception, such as an empty table where row idx does not exist, is swallowed here
             // and ends the fill. Controls visited before the failure keep their new text and the
             // rest keep their old text, so a partial fill is possible and no error is reported.
             try
@@ -234,7 +234,7 @@ namespace BelbeTix.Invoices
                         {
                             // A DBNull cell becomes an empty string through ToString, so a null
                             // value blanks the label rather than leaving its previous text.
-                            lbl.Text = dt.Rows[0][lbl.FPdfProperties.TableColumn].ToString();
+                            lbl.Text = dt.Rows[idx][lbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (item is FPdfText)
@@ -242,7 +242,7 @@ namespace BelbeTix.Invoices
                         txt = item as FPdfText;
                         if (dt.Columns.Contains(txt.FPdfProperties.TableColumn))
                         {
-                            txt.Text = dt.Rows[0][txt.FPdfProperties.TableColumn].ToString();
+                            txt.Text = dt.Rows[idx][txt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (item is FPdfPanel)
@@ -312,15 +312,15 @@ namespace BelbeTix.Invoices
             this.dateToPapper.Text = "Ngày chuyển đổi: Ngày " + cur.Day.ToString("00") + " tháng " + cur.Month.ToString("00") + " năm " + cur.Year;
         }
         /// <summary>
-        /// The value assigned is ignored, and even false writes the cancellation notice. The notice
-        /// shares lblToPaperTitle with the paper-copy title, so whichever of IsCancel,
-        /// IsPrintToPaper or IsPrintPDF is set last decides what the label shows.
+        /// Only true writes the cancellation notice. The notice shares lblToPaperTitle with the
+        /// paper-copy title, so whichever of IsCancel, IsPrintToPaper or IsPrintPDF is set last
+        /// decides what the label shows.
         /// </summary>
         public bool IsCancel
         {
             set
             {
-                this.lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value) this.lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
             }
 
         }
