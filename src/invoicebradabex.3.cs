@@ -490,7 +490,7 @@ namespace BelbeTix.Invoices
             // lblSL10
             // 
             this.lblSL10.BackColor = System.Drawing.Color.Transparent;
-            this.lblSL10.ColumnName = "10";
+            this.lblSL10.ColumnName = "quantity10";
             this.lblSL10.DBValue = "";
             this.lblSL10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             fPdfProperties13.Rotation = 0;

@@ -445,7 +445,7 @@ private void InitializeComponentPart4()
             // lblSL10
             // 
             this.lblSL10.BackColor = System.Drawing.Color.Transparent;
-            this.lblSL10.ColumnName = "10";
+            this.lblSL10.ColumnName = "quantity10";
             this.lblSL10.DBValue = "";
             this.lblSL10.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             fPdfProperties14.Rotation = 0;
