@@ -46,8 +46,8 @@ namespace BelbeTix.Invoices
                         // bound to other columns keep their text.
                         if (dt.Columns.Contains(lbl.FPdfProperties.TableColumn))
                         {
-                            // Values always come from the first row.
-                            lbl.Text = dt.Rows[0][lbl.FPdfProperties.TableColumn].ToString();
+                            // Values come from row idx.
+                            lbl.Text = dt.Rows[idx][lbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfText)
@@ -55,7 +55,7 @@ namespace BelbeTix.Invoices
                         txt = ctrl as FPdfText;
                         if (dt.Columns.Contains(txt.FPdfProperties.TableColumn))
                         {
-                            txt.Text = dt.Rows[0][txt.FPdfProperties.TableColumn].ToString();
+                            txt.Text = dt.Rows[idx][txt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfPanel)
@@ -130,11 +130,10 @@ namespace BelbeTix.Invoices
 
         public bool IsCancel
         {
-            // The assigned value is not read. Any assignment sets the cancelled title, overwriting
-            // a paper-copy title.
+            // Assigning true sets the cancelled title, overwriting a paper-copy title.
             set
             {
-                lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
+                if (value) lblToPaperTitle.Text = "(HÓA ĐƠN BỊ HỦY)";
             }
         }
 
@@ -364,10 +363,9 @@ namespace BelbeTix.Invoices
                     if (signedName != "")
                     {
                         // The third date part may carry a time after the year, so only its first
-                        // four characters are kept, e.g. "05/03/2021 10:20" gives "2021". A third
-                        // part shorter than four characters throws here, and the catch below ends
-                        // the fill with the later labels unchanged.
-                        lblSignDate.Text = "Ngày ký: Ngày " + signed[0] + " tháng " + signed[1] + " năm " + signed[2].Substring(0, 4);
+                        // four characters are kept, e.g. "05/03/2021 10:20" gives "2021". A shorter
+                        // third part is shown whole.
+                        lblSignDate.Text = "Ngày ký: Ngày " + signed[0] + " tháng " + signed[1] + " năm " + (signed[2].Length > 4 ? signed[2].Substring(0, 4) : signed[2]);
                     }
                 }
                 lblInvoiceTempate.Text = drHeader["templateCode"].ToString();
