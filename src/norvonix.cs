@@ -230,7 +230,7 @@ namespace BelbeTix.Invoices
         public void SetValue(DataTable dt, int idx, FPdfPanel pnl)
         {
             // Any failure ends the fill with no error and leaves the labels set so far. This
-            // includes an empty table, which throws on Rows[0], or a null panel.
+            // includes an empty table, which throws on Rows[idx], or a null panel.
             try
             {
                 foreach (Control ctrl in pnl.Controls)
@@ -245,7 +245,7 @@ namespace BelbeTix.Invoices
                         {
                             // A DBNull cell gives an empty string through ToString, so a null
                             // value clears the label.
-                            lbl.Text = dt.Rows[0][lbl.FPdfProperties.TableColumn].ToString();
+                            lbl.Text = dt.Rows[idx][lbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfText)
@@ -253,7 +253,7 @@ namespace BelbeTix.Invoices
                         FPdfText txt = ctrl as FPdfText;
                         if (dt.Columns.Contains(txt.FPdfProperties.TableColumn))//neu co cot join tren xml
                         {
-                            txt.Text = dt.Rows[0][txt.FPdfProperties.TableColumn].ToString();
+                            txt.Text = dt.Rows[idx][txt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfPanel)//fpanel thi lap lai
