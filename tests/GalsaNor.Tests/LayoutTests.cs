@@ -33,6 +33,10 @@ namespace GalsaNor.Tests
             Assert.Equal("Buyer from SetValue", Text(invoice, "lblCusName"));
             Assert.Equal("Product from SetValue", Text(invoice, "lblProductName1"));
             Assert.Equal("buyerCompanyTaxCode value", Text(invoice, "lblCusTaxcode"));
+
+            values.Rows.Add("Second buyer", "Second product");
+            invoice.GetType().GetMethod("SetValue", new[] { typeof(DataTable), typeof(int) }).Invoke(invoice, new object[] { values, 1 });
+            Assert.Equal("Second buyer", Text(invoice, "lblCusName"));
         }
 
         [Theory]
@@ -57,6 +61,8 @@ namespace GalsaNor.Tests
             Assert.True(date.Visible && person.Visible);
             Assert.Equal(!paperHidesSignature, signature.Visible);
 
+            Set(invoice, "IsCancel", false);
+            Assert.Equal("(HÓA ĐƠN CHUYỂN ĐỔI TỪ HÓA ĐƠN ĐIỆN TỬ)", Text(invoice, "lblToPaperTitle"));
             Set(invoice, "IsCancel", true);
             Assert.Equal("(HÓA ĐƠN BỊ HỦY)", Text(invoice, "lblToPaperTitle"));
 
@@ -94,6 +100,13 @@ namespace GalsaNor.Tests
             Assert.Equal("Ngày 14 tháng 12 năm 2026", Text(unsigned, "lblDateCreate"));
             Assert.Equal(Text(new BelbeTix.Invoices.invoicepellenex(), "lblSignDate"), Text(unsigned, "lblSignDate"));
             Assert.Equal("Được ký bởi: ", Text(unsigned, "lblSignBy"));
+
+            foreach (object[] layout in Layouts)
+            {
+                Control shortYear = Functions.GetInvoice(Header((string)layout[0], (string)layout[1], date: "05/03/26"), Detail(1), "");
+                Assert.EndsWith(" năm 26", Text(shortYear, "lblSignDate"));
+                Assert.Equal("buyerCompanyTaxCode value", Text(shortYear, "lblCusTaxcode"));
+            }
         }
 
         [Fact]
