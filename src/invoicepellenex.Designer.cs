@@ -1,743 +1,756 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using System.Drawing.Printing;
+using JALVIREX_Utils.PDF.PDFLib;
+using JALVIREX_Utils.PDF.PDFControl;
+
 namespace BelbeTix.Invoices
 {
-    public partial class invoicepellenex : System.Windows.Forms.UserControl
-    {
-        #region Component Designer generated code
-
-        /// <summary> 
-        /// Required method for Designer support - do not modify 
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponentPart2()
+	public partial class invoicepellenex : System.Windows.Forms.UserControl
+	{
+		
+		#region Designer generated code
+		/// <summary>
+		/// Builds the fixed A4 layout; the content panel sits 40 px inside the 799x1120 page.
+		/// </summary>
+		private void InitializeComponent() 
         {
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties1 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties2 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties3 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties4 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties5 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties6 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties7 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties8 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties9 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties10 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties11 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties12 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties13 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties14 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties15 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties16 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties17 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties18 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties19 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties20 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties21 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties22 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties23 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-            JALVIREX_Utils.PDF.PDFControl.FPdfProperties pdfProperties24 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
-
-            this.lblSellerAddress.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // fPdfLabel119
-            //
-            this.fPdfLabel119.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel119.ColumnName = "";
-            this.fPdfLabel119.DBValue = "(Xuất bởi phần mềm JALVIREX-Einvoice, NHÀ CUNG CẤP MẪU - MST: 0123456789" +
-                " - www.vendor.example)";
-            this.fPdfLabel119.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties1.Rotation = 0;
-            pdfProperties1.TableColumn = "";
-            pdfProperties1.TableRow = 0;
-            this.fPdfLabel119.FPdfProperties = pdfProperties1;
-            this.fPdfLabel119.IsShowLineBottom = false;
-            this.fPdfLabel119.IsShowLineLeft = false;
-            this.fPdfLabel119.IsShowLineRight = false;
-            this.fPdfLabel119.IsShowLineTop = true;
-            this.fPdfLabel119.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel119.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel119.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel119.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel119.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel119.Location = new System.Drawing.Point(0, 975);
-            this.fPdfLabel119.MultiLine = false;
-            this.fPdfLabel119.Name = "fPdfLabel119";
-            this.fPdfLabel119.Size = new System.Drawing.Size(719, 22);
-            this.fPdfLabel119.TabIndex = 107;
-            this.fPdfLabel119.Text = "(Xuất bởi phần mềm JALVIREX-Einvoice, NHÀ CUNG CẤP MẪU - MST: 0123456789" +
-                " - www.vendor.example)";
-            this.fPdfLabel119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // fPdfLabel118
-            //
-            this.fPdfLabel118.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel118.ColumnName = "";
-            this.fPdfLabel118.DBValue = "(Cần kiểm tra, đối chiếu khi lập, giao nhận hóa đơn)";
-            this.fPdfLabel118.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties2.Rotation = 0;
-            pdfProperties2.TableColumn = "";
-            pdfProperties2.TableRow = 0;
-            this.fPdfLabel118.FPdfProperties = pdfProperties2;
-            this.fPdfLabel118.IsShowLineBottom = false;
-            this.fPdfLabel118.IsShowLineLeft = false;
-            this.fPdfLabel118.IsShowLineRight = false;
-            this.fPdfLabel118.IsShowLineTop = true;
-            this.fPdfLabel118.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel118.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel118.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel118.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel118.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel118.Location = new System.Drawing.Point(0, 952);
-            this.fPdfLabel118.MultiLine = false;
-            this.fPdfLabel118.Name = "fPdfLabel118";
-            this.fPdfLabel118.Size = new System.Drawing.Size(719, 22);
-            this.fPdfLabel118.TabIndex = 106;
-            this.fPdfLabel118.Text = "(Cần kiểm tra, đối chiếu khi lập, giao nhận hóa đơn)";
-            this.fPdfLabel118.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // fPdfLabel114
-            //
-            this.fPdfLabel114.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel114.ColumnName = "";
-            this.fPdfLabel114.DBValue = "(Ký, ghi rõ họ tên)";
-            this.fPdfLabel114.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties3.Rotation = 0;
-            pdfProperties3.TableColumn = "";
-            pdfProperties3.TableRow = 0;
-            this.fPdfLabel114.FPdfProperties = pdfProperties3;
-            this.fPdfLabel114.IsShowLineBottom = false;
-            this.fPdfLabel114.IsShowLineLeft = false;
-            this.fPdfLabel114.IsShowLineRight = false;
-            this.fPdfLabel114.IsShowLineTop = false;
-            this.fPdfLabel114.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel114.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel114.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel114.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel114.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel114.Location = new System.Drawing.Point(446, 765);
-            this.fPdfLabel114.MultiLine = false;
-            this.fPdfLabel114.Name = "fPdfLabel114";
-            this.fPdfLabel114.Size = new System.Drawing.Size(271, 20);
-            this.fPdfLabel114.TabIndex = 102;
-            this.fPdfLabel114.Text = "(Ký, ghi rõ họ tên)";
-            this.fPdfLabel114.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // fPdfLabel113
-            //
-            this.fPdfLabel113.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel113.ColumnName = "";
-            this.fPdfLabel113.DBValue = "(Ký, ghi rõ họ tên)";
-            this.fPdfLabel113.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties4.Rotation = 0;
-            pdfProperties4.TableColumn = "";
-            pdfProperties4.TableRow = 0;
-            this.fPdfLabel113.FPdfProperties = pdfProperties4;
-            this.fPdfLabel113.IsShowLineBottom = false;
-            this.fPdfLabel113.IsShowLineLeft = false;
-            this.fPdfLabel113.IsShowLineRight = false;
-            this.fPdfLabel113.IsShowLineTop = false;
-            this.fPdfLabel113.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel113.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel113.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel113.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel113.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel113.Location = new System.Drawing.Point(0, 765);
-            this.fPdfLabel113.MultiLine = false;
-            this.fPdfLabel113.Name = "fPdfLabel113";
-            this.fPdfLabel113.Size = new System.Drawing.Size(271, 20);
-            this.fPdfLabel113.TabIndex = 101;
-            this.fPdfLabel113.Text = "(Ký, ghi rõ họ tên)";
-            this.fPdfLabel113.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // fPdfLabel112
-            //
-            this.fPdfLabel112.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel112.ColumnName = "";
-            this.fPdfLabel112.DBValue = "Người bán hàng";
-            this.fPdfLabel112.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties5.Rotation = 0;
-            pdfProperties5.TableColumn = "";
-            pdfProperties5.TableRow = 0;
-            this.fPdfLabel112.FPdfProperties = pdfProperties5;
-            this.fPdfLabel112.IsShowLineBottom = false;
-            this.fPdfLabel112.IsShowLineLeft = false;
-            this.fPdfLabel112.IsShowLineRight = false;
-            this.fPdfLabel112.IsShowLineTop = false;
-            this.fPdfLabel112.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel112.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel112.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel112.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel112.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel112.Location = new System.Drawing.Point(446, 745);
-            this.fPdfLabel112.MultiLine = false;
-            this.fPdfLabel112.Name = "fPdfLabel112";
-            this.fPdfLabel112.Size = new System.Drawing.Size(271, 25);
-            this.fPdfLabel112.TabIndex = 100;
-            this.fPdfLabel112.Text = "Người bán hàng";
-            this.fPdfLabel112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // fPdfLabel111
-            //
-            this.fPdfLabel111.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel111.ColumnName = "";
-            this.fPdfLabel111.DBValue = "Người mua hàng";
-            this.fPdfLabel111.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties6.Rotation = 0;
-            pdfProperties6.TableColumn = "";
-            pdfProperties6.TableRow = 0;
-            this.fPdfLabel111.FPdfProperties = pdfProperties6;
-            this.fPdfLabel111.IsShowLineBottom = false;
-            this.fPdfLabel111.IsShowLineLeft = false;
-            this.fPdfLabel111.IsShowLineRight = false;
-            this.fPdfLabel111.IsShowLineTop = false;
-            this.fPdfLabel111.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel111.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel111.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel111.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel111.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel111.Location = new System.Drawing.Point(0, 745);
-            this.fPdfLabel111.MultiLine = false;
-            this.fPdfLabel111.Name = "fPdfLabel111";
-            this.fPdfLabel111.Size = new System.Drawing.Size(271, 25);
-            this.fPdfLabel111.TabIndex = 99;
-            this.fPdfLabel111.Text = "Người mua hàng";
-            this.fPdfLabel111.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // lblAmountinwords
-            //
-            this.lblAmountinwords.BackColor = System.Drawing.Color.Transparent;
-            this.lblAmountinwords.ColumnName = "amountinwords";
-            this.lblAmountinwords.DBValue = "";
-            this.lblAmountinwords.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties7.Rotation = 0;
-            pdfProperties7.TableColumn = "invoiceamountinwords";
-            pdfProperties7.TableRow = 0;
-            this.lblAmountinwords.FPdfProperties = pdfProperties7;
-            this.lblAmountinwords.IsShowLineBottom = true;
-            this.lblAmountinwords.IsShowLineLeft = false;
-            this.lblAmountinwords.IsShowLineRight = false;
-            this.lblAmountinwords.IsShowLineTop = false;
-            this.lblAmountinwords.LineColor = System.Drawing.Color.Black;
-            this.lblAmountinwords.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblAmountinwords.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmountinwords.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmountinwords.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmountinwords.Location = new System.Drawing.Point(150, 680);
-            this.lblAmountinwords.MultiLine = false;
-            this.lblAmountinwords.Name = "lblAmountinwords";
-            this.lblAmountinwords.Size = new System.Drawing.Size(562, 22);
-            this.lblAmountinwords.TabIndex = 98;
-            this.lblAmountinwords.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // fPdfLabel109
-            //
-            this.fPdfLabel109.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel109.ColumnName = "";
-            this.fPdfLabel109.DBValue = "Số tiền viết bằng chữ:";
-            this.fPdfLabel109.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties8.Rotation = 0;
-            pdfProperties8.TableColumn = "";
-            pdfProperties8.TableRow = 0;
-            this.fPdfLabel109.FPdfProperties = pdfProperties8;
-            this.fPdfLabel109.IsShowLineBottom = false;
-            this.fPdfLabel109.IsShowLineLeft = false;
-            this.fPdfLabel109.IsShowLineRight = false;
-            this.fPdfLabel109.IsShowLineTop = false;
-            this.fPdfLabel109.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel109.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dash;
-            this.fPdfLabel109.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel109.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel109.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel109.Location = new System.Drawing.Point(0, 680);
-            this.fPdfLabel109.MultiLine = false;
-            this.fPdfLabel109.Name = "fPdfLabel109";
-            this.fPdfLabel109.Size = new System.Drawing.Size(150, 22);
-            this.fPdfLabel109.TabIndex = 97;
-            this.fPdfLabel109.Text = "Số tiền viết bằng chữ:";
-            this.fPdfLabel109.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // lblTaxRate
-            //
-            this.lblTaxRate.BackColor = System.Drawing.Color.Transparent;
-            this.lblTaxRate.ColumnName = "taxrate";
-            this.lblTaxRate.DBValue = "";
-            this.lblTaxRate.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties9.Rotation = 0;
-            pdfProperties9.TableColumn = "invoicetaxrate";
-            pdfProperties9.TableRow = 0;
-            this.lblTaxRate.FPdfProperties = pdfProperties9;
-            this.lblTaxRate.IsShowLineBottom = true;
-            this.lblTaxRate.IsShowLineLeft = false;
-            this.lblTaxRate.IsShowLineRight = false;
-            this.lblTaxRate.IsShowLineTop = false;
-            this.lblTaxRate.LineColor = System.Drawing.Color.Black;
-            this.lblTaxRate.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblTaxRate.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTaxRate.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTaxRate.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTaxRate.Location = new System.Drawing.Point(128, 632);
-            this.lblTaxRate.MultiLine = false;
-            this.lblTaxRate.Name = "lblTaxRate";
-            this.lblTaxRate.Size = new System.Drawing.Size(68, 22);
-            this.lblTaxRate.TabIndex = 96;
-            this.lblTaxRate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // fPdfLabel107
-            //
-            this.fPdfLabel107.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel107.ColumnName = "";
-            this.fPdfLabel107.DBValue = "Thuế suất GTGT:";
-            this.fPdfLabel107.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties10.Rotation = 0;
-            pdfProperties10.TableColumn = "";
-            pdfProperties10.TableRow = 0;
-            this.fPdfLabel107.FPdfProperties = pdfProperties10;
-            this.fPdfLabel107.IsShowLineBottom = false;
-            this.fPdfLabel107.IsShowLineLeft = false;
-            this.fPdfLabel107.IsShowLineRight = false;
-            this.fPdfLabel107.IsShowLineTop = false;
-            this.fPdfLabel107.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel107.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel107.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.Location = new System.Drawing.Point(0, 632);
-            this.fPdfLabel107.MultiLine = false;
-            this.fPdfLabel107.Name = "fPdfLabel107";
-            this.fPdfLabel107.Size = new System.Drawing.Size(127, 22);
-            this.fPdfLabel107.TabIndex = 95;
-            this.fPdfLabel107.Text = "Thuế suất GTGT:";
-            this.fPdfLabel107.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // lblAmount
-            //
-            this.lblAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lblAmount.ColumnName = "amount";
-            this.lblAmount.DBValue = "";
-            this.lblAmount.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties11.Rotation = 0;
-            pdfProperties11.TableColumn = "invoiceamount";
-            pdfProperties11.TableRow = 0;
-            this.lblAmount.FPdfProperties = pdfProperties11;
-            this.lblAmount.IsShowLineBottom = true;
-            this.lblAmount.IsShowLineLeft = false;
-            this.lblAmount.IsShowLineRight = false;
-            this.lblAmount.IsShowLineTop = false;
-            this.lblAmount.LineColor = System.Drawing.Color.Black;
-            this.lblAmount.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblAmount.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmount.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmount.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblAmount.Location = new System.Drawing.Point(527, 656);
-            this.lblAmount.MultiLine = false;
-            this.lblAmount.Name = "lblAmount";
-            this.lblAmount.Size = new System.Drawing.Size(185, 22);
-            this.lblAmount.TabIndex = 94;
-            this.lblAmount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // lblTax
-            //
-            this.lblTax.BackColor = System.Drawing.Color.Transparent;
-            this.lblTax.ColumnName = "tax";
-            this.lblTax.DBValue = "";
-            this.lblTax.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties12.Rotation = 0;
-            pdfProperties12.TableColumn = "invoicetax";
-            pdfProperties12.TableRow = 0;
-            this.lblTax.FPdfProperties = pdfProperties12;
-            this.lblTax.IsShowLineBottom = true;
-            this.lblTax.IsShowLineLeft = false;
-            this.lblTax.IsShowLineRight = false;
-            this.lblTax.IsShowLineTop = false;
-            this.lblTax.LineColor = System.Drawing.Color.Black;
-            this.lblTax.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblTax.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTax.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTax.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTax.Location = new System.Drawing.Point(528, 632);
-            this.lblTax.MultiLine = false;
-            this.lblTax.Name = "lblTax";
-            this.lblTax.Size = new System.Drawing.Size(186, 22);
-            this.lblTax.TabIndex = 93;
-            this.lblTax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // lblTotal
-            //
-            this.lblTotal.BackColor = System.Drawing.Color.Transparent;
-            this.lblTotal.ColumnName = "total";
-            this.lblTotal.DBValue = "";
-            this.lblTotal.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties13.Rotation = 0;
-            pdfProperties13.TableColumn = "invoicetotal";
-            pdfProperties13.TableRow = 0;
-            this.lblTotal.FPdfProperties = pdfProperties13;
-            this.lblTotal.IsShowLineBottom = true;
-            this.lblTotal.IsShowLineLeft = false;
-            this.lblTotal.IsShowLineRight = false;
-            this.lblTotal.IsShowLineTop = false;
-            this.lblTotal.LineColor = System.Drawing.Color.Black;
-            this.lblTotal.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblTotal.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTotal.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTotal.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTotal.Location = new System.Drawing.Point(528, 607);
-            this.lblTotal.MultiLine = false;
-            this.lblTotal.Name = "lblTotal";
-            this.lblTotal.Size = new System.Drawing.Size(186, 22);
-            this.lblTotal.TabIndex = 92;
-            this.lblTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // fPdfLabel103
-            //
-            this.fPdfLabel103.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel103.ColumnName = "";
-            this.fPdfLabel103.DBValue = "Tổng cộng tiền thanh toán:";
-            this.fPdfLabel103.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties14.Rotation = 0;
-            pdfProperties14.TableColumn = "";
-            pdfProperties14.TableRow = 0;
-            this.fPdfLabel103.FPdfProperties = pdfProperties14;
-            this.fPdfLabel103.IsShowLineBottom = false;
-            this.fPdfLabel103.IsShowLineLeft = false;
-            this.fPdfLabel103.IsShowLineRight = false;
-            this.fPdfLabel103.IsShowLineTop = false;
-            this.fPdfLabel103.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel103.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel103.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel103.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel103.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel103.Location = new System.Drawing.Point(293, 656);
-            this.fPdfLabel103.MultiLine = false;
-            this.fPdfLabel103.Name = "fPdfLabel103";
-            this.fPdfLabel103.Size = new System.Drawing.Size(229, 22);
-            this.fPdfLabel103.TabIndex = 91;
-            this.fPdfLabel103.Text = "Tổng cộng tiền thanh toán:";
-            this.fPdfLabel103.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // fPdfLabel102
-            //
-            this.fPdfLabel102.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel102.ColumnName = "";
-            this.fPdfLabel102.DBValue = "Tiền thuế GTGT:";
-            this.fPdfLabel102.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties15.Rotation = 0;
-            pdfProperties15.TableColumn = "";
-            pdfProperties15.TableRow = 0;
-            this.fPdfLabel102.FPdfProperties = pdfProperties15;
-            this.fPdfLabel102.IsShowLineBottom = false;
-            this.fPdfLabel102.IsShowLineLeft = false;
-            this.fPdfLabel102.IsShowLineRight = false;
-            this.fPdfLabel102.IsShowLineTop = false;
-            this.fPdfLabel102.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel102.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel102.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.Location = new System.Drawing.Point(373, 632);
-            this.fPdfLabel102.MultiLine = false;
-            this.fPdfLabel102.Name = "fPdfLabel102";
-            this.fPdfLabel102.Size = new System.Drawing.Size(149, 22);
-            this.fPdfLabel102.TabIndex = 90;
-            this.fPdfLabel102.Text = "Tiền thuế GTGT:";
-            this.fPdfLabel102.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // fPdfLabel101
-            //
-            this.fPdfLabel101.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel101.ColumnName = "";
-            this.fPdfLabel101.DBValue = "Cộng tiền hàng:";
-            this.fPdfLabel101.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties16.Rotation = 0;
-            pdfProperties16.TableColumn = "";
-            pdfProperties16.TableRow = 0;
-            this.fPdfLabel101.FPdfProperties = pdfProperties16;
-            this.fPdfLabel101.IsShowLineBottom = false;
-            this.fPdfLabel101.IsShowLineLeft = false;
-            this.fPdfLabel101.IsShowLineRight = false;
-            this.fPdfLabel101.IsShowLineTop = false;
-            this.fPdfLabel101.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel101.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.fPdfLabel101.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel101.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel101.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel101.Location = new System.Drawing.Point(373, 607);
-            this.fPdfLabel101.MultiLine = false;
-            this.fPdfLabel101.Name = "fPdfLabel101";
-            this.fPdfLabel101.Size = new System.Drawing.Size(149, 22);
-            this.fPdfLabel101.TabIndex = 89;
-            this.fPdfLabel101.Text = "Cộng tiền hàng:";
-            this.fPdfLabel101.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // pnlDetail
-            //
-            this.pnlDetail.BackColor = System.Drawing.Color.White;
-            this.pnlDetail.BackgroundImage = global::GalsaNor.Properties.Resources.logo_dmn_blur;
-            this.pnlDetail.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.pnlDetail.Controls.Add(this.lblTTien10);
-            this.pnlDetail.Controls.Add(this.lblRowNumber1);
-            this.pnlDetail.Controls.Add(this.lblDG10);
-            this.pnlDetail.Controls.Add(this.lblSL10);
-            this.pnlDetail.Controls.Add(this.lblDVT10);
-            this.pnlDetail.Controls.Add(this.lblProductName10);
-            this.pnlDetail.Controls.Add(this.lblRowNumber10);
-            this.pnlDetail.Controls.Add(this.lblTTien9);
-            this.pnlDetail.Controls.Add(this.lblDG9);
-            this.pnlDetail.Controls.Add(this.lblSL9);
-            this.pnlDetail.Controls.Add(this.lblDVT9);
-            this.pnlDetail.Controls.Add(this.lblProductName9);
-            this.pnlDetail.Controls.Add(this.lblRowNumber9);
-            this.pnlDetail.Controls.Add(this.lblTTien8);
-            this.pnlDetail.Controls.Add(this.lblDG8);
-            this.pnlDetail.Controls.Add(this.lblSL8);
-            this.pnlDetail.Controls.Add(this.lblDVT8);
-            this.pnlDetail.Controls.Add(this.lblProductName8);
-            this.pnlDetail.Controls.Add(this.lblRowNumber8);
-            this.pnlDetail.Controls.Add(this.lblTTien7);
-            this.pnlDetail.Controls.Add(this.lblDG7);
-            this.pnlDetail.Controls.Add(this.lblSL7);
-            this.pnlDetail.Controls.Add(this.lblDVT7);
-            this.pnlDetail.Controls.Add(this.lblProductName7);
-            this.pnlDetail.Controls.Add(this.lblRowNumber7);
-            this.pnlDetail.Controls.Add(this.lblTTien6);
-            this.pnlDetail.Controls.Add(this.lblDG6);
-            this.pnlDetail.Controls.Add(this.lblSL6);
-            this.pnlDetail.Controls.Add(this.lblDVT6);
-            this.pnlDetail.Controls.Add(this.lblProductName6);
-            this.pnlDetail.Controls.Add(this.lblRowNumber6);
-            this.pnlDetail.Controls.Add(this.lblTTien5);
-            this.pnlDetail.Controls.Add(this.lblDG5);
-            this.pnlDetail.Controls.Add(this.lblSL5);
-            this.pnlDetail.Controls.Add(this.lblDVT5);
-            this.pnlDetail.Controls.Add(this.lblProductName5);
-            this.pnlDetail.Controls.Add(this.lblRowNumber5);
-            this.pnlDetail.Controls.Add(this.lblTTien4);
-            this.pnlDetail.Controls.Add(this.lblDG4);
-            this.pnlDetail.Controls.Add(this.lblSL4);
-            this.pnlDetail.Controls.Add(this.lblDVT4);
-            this.pnlDetail.Controls.Add(this.lblProductName4);
-            this.pnlDetail.Controls.Add(this.lblRowNumber4);
-            this.pnlDetail.Controls.Add(this.lblTTien3);
-            this.pnlDetail.Controls.Add(this.lblDG3);
-            this.pnlDetail.Controls.Add(this.lblSL3);
-            this.pnlDetail.Controls.Add(this.lblDVT3);
-            this.pnlDetail.Controls.Add(this.lblProductName3);
-            this.pnlDetail.Controls.Add(this.lblRowNumber3);
-            this.pnlDetail.Controls.Add(this.lblTTien2);
-            this.pnlDetail.Controls.Add(this.lblDG2);
-            this.pnlDetail.Controls.Add(this.lblSL2);
-            this.pnlDetail.Controls.Add(this.lblDVT2);
-            this.pnlDetail.Controls.Add(this.lblProductName2);
-            this.pnlDetail.Controls.Add(this.lblRowNumber2);
-            this.pnlDetail.Controls.Add(this.lblTTien1);
-            this.pnlDetail.Controls.Add(this.lblDG1);
-            this.pnlDetail.Controls.Add(this.lblSL1);
-            this.pnlDetail.Controls.Add(this.lblDVT1);
-            this.pnlDetail.Controls.Add(this.lblProductName1);
-            this.pnlDetail.Location = new System.Drawing.Point(0, 385);
-            this.pnlDetail.MaxRow = 1;
-            this.pnlDetail.Name = "pnlDetail";
-            this.pnlDetail.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.BreakWord;
-            this.pnlDetail.PnDetail = null;
-            this.pnlDetail.Size = new System.Drawing.Size(719, 220);
-            this.pnlDetail.TabIndex = 38;
-            //
-            // lblTTien10
-            //
-            this.lblTTien10.BackColor = System.Drawing.Color.Transparent;
-            this.lblTTien10.ColumnName = "amount10";
-            this.lblTTien10.DBValue = "";
-            this.lblTTien10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties17.Rotation = 0;
-            pdfProperties17.TableColumn = "invoiceamount10";
-            pdfProperties17.TableRow = 0;
-            this.lblTTien10.FPdfProperties = pdfProperties17;
-            this.lblTTien10.IsShowLineBottom = true;
-            this.lblTTien10.IsShowLineLeft = false;
-            this.lblTTien10.IsShowLineRight = true;
-            this.lblTTien10.IsShowLineTop = false;
-            this.lblTTien10.LineColor = System.Drawing.Color.Black;
-            this.lblTTien10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTTien10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTTien10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTTien10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblTTien10.Location = new System.Drawing.Point(610, 198);
-            this.lblTTien10.MultiLine = false;
-            this.lblTTien10.Name = "lblTTien10";
-            this.lblTTien10.Size = new System.Drawing.Size(110, 22);
-            this.lblTTien10.TabIndex = 91;
-            this.lblTTien10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // lblRowNumber1
-            //
-            this.lblRowNumber1.BackColor = System.Drawing.Color.Transparent;
-            this.lblRowNumber1.ColumnName = "";
-            this.lblRowNumber1.DBValue = "";
-            this.lblRowNumber1.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties18.Rotation = 0;
-            pdfProperties18.TableColumn = "printnumber1";
-            pdfProperties18.TableRow = 0;
-            this.lblRowNumber1.FPdfProperties = pdfProperties18;
-            this.lblRowNumber1.IsShowLineBottom = true;
-            this.lblRowNumber1.IsShowLineLeft = false;
-            this.lblRowNumber1.IsShowLineRight = true;
-            this.lblRowNumber1.IsShowLineTop = false;
-            this.lblRowNumber1.LineColor = System.Drawing.Color.Black;
-            this.lblRowNumber1.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
-            this.lblRowNumber1.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber1.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber1.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber1.Location = new System.Drawing.Point(0, 0);
-            this.lblRowNumber1.MultiLine = false;
-            this.lblRowNumber1.Name = "lblRowNumber1";
-            this.lblRowNumber1.Size = new System.Drawing.Size(35, 22);
-            this.lblRowNumber1.TabIndex = 32;
-            this.lblRowNumber1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // lblDG10
-            //
-            this.lblDG10.BackColor = System.Drawing.Color.Transparent;
-            this.lblDG10.ColumnName = "price10";
-            this.lblDG10.DBValue = "";
-            this.lblDG10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties19.Rotation = 0;
-            pdfProperties19.TableColumn = "invoiceprice10";
-            pdfProperties19.TableRow = 0;
-            this.lblDG10.FPdfProperties = pdfProperties19;
-            this.lblDG10.IsShowLineBottom = true;
-            this.lblDG10.IsShowLineLeft = false;
-            this.lblDG10.IsShowLineRight = true;
-            this.lblDG10.IsShowLineTop = false;
-            this.lblDG10.LineColor = System.Drawing.Color.Black;
-            this.lblDG10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDG10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDG10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDG10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDG10.Location = new System.Drawing.Point(500, 198);
-            this.lblDG10.MultiLine = false;
-            this.lblDG10.Name = "lblDG10";
-            this.lblDG10.Size = new System.Drawing.Size(110, 22);
-            this.lblDG10.TabIndex = 90;
-            this.lblDG10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // lblSL10
-            //
-            this.lblSL10.BackColor = System.Drawing.Color.Transparent;
-            this.lblSL10.ColumnName = "quantity10";
-            this.lblSL10.DBValue = "";
-            this.lblSL10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties20.Rotation = 0;
-            pdfProperties20.TableColumn = "invoicequantity10";
-            pdfProperties20.TableRow = 0;
-            this.lblSL10.FPdfProperties = pdfProperties20;
-            this.lblSL10.IsShowLineBottom = true;
-            this.lblSL10.IsShowLineLeft = false;
-            this.lblSL10.IsShowLineRight = true;
-            this.lblSL10.IsShowLineTop = false;
-            this.lblSL10.LineColor = System.Drawing.Color.Black;
-            this.lblSL10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblSL10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblSL10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblSL10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblSL10.Location = new System.Drawing.Point(420, 198);
-            this.lblSL10.MultiLine = false;
-            this.lblSL10.Name = "lblSL10";
-            this.lblSL10.Size = new System.Drawing.Size(80, 22);
-            this.lblSL10.TabIndex = 89;
-            this.lblSL10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // lblDVT10
-            //
-            this.lblDVT10.BackColor = System.Drawing.Color.Transparent;
-            this.lblDVT10.ColumnName = "unitname10";
-            this.lblDVT10.DBValue = "";
-            this.lblDVT10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties21.Rotation = 0;
-            pdfProperties21.TableColumn = "invoiceunitname10";
-            pdfProperties21.TableRow = 0;
-            this.lblDVT10.FPdfProperties = pdfProperties21;
-            this.lblDVT10.IsShowLineBottom = true;
-            this.lblDVT10.IsShowLineLeft = false;
-            this.lblDVT10.IsShowLineRight = true;
-            this.lblDVT10.IsShowLineTop = false;
-            this.lblDVT10.LineColor = System.Drawing.Color.Black;
-            this.lblDVT10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDVT10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDVT10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDVT10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblDVT10.Location = new System.Drawing.Point(340, 198);
-            this.lblDVT10.MultiLine = false;
-            this.lblDVT10.Name = "lblDVT10";
-            this.lblDVT10.Size = new System.Drawing.Size(80, 22);
-            this.lblDVT10.TabIndex = 88;
-            this.lblDVT10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // lblProductName10
-            //
-            this.lblProductName10.BackColor = System.Drawing.Color.Transparent;
-            this.lblProductName10.ColumnName = "productname10";
-            this.lblProductName10.DBValue = "";
-            this.lblProductName10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties22.Rotation = 0;
-            pdfProperties22.TableColumn = "invoiceproductname110";
-            pdfProperties22.TableRow = 0;
-            this.lblProductName10.FPdfProperties = pdfProperties22;
-            this.lblProductName10.IsShowLineBottom = true;
-            this.lblProductName10.IsShowLineLeft = false;
-            this.lblProductName10.IsShowLineRight = true;
-            this.lblProductName10.IsShowLineTop = false;
-            this.lblProductName10.LineColor = System.Drawing.Color.Black;
-            this.lblProductName10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblProductName10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblProductName10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblProductName10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblProductName10.Location = new System.Drawing.Point(35, 198);
-            this.lblProductName10.MultiLine = false;
-            this.lblProductName10.Name = "lblProductName10";
-            this.lblProductName10.Size = new System.Drawing.Size(305, 22);
-            this.lblProductName10.TabIndex = 87;
-            this.lblProductName10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            //
-            // lblRowNumber10
-            //
-            this.lblRowNumber10.BackColor = System.Drawing.Color.Transparent;
-            this.lblRowNumber10.ColumnName = "";
-            this.lblRowNumber10.DBValue = "";
-            this.lblRowNumber10.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties23.Rotation = 0;
-            pdfProperties23.TableColumn = "printnumber10";
-            pdfProperties23.TableRow = 0;
-            this.lblRowNumber10.FPdfProperties = pdfProperties23;
-            this.lblRowNumber10.IsShowLineBottom = true;
-            this.lblRowNumber10.IsShowLineLeft = false;
-            this.lblRowNumber10.IsShowLineRight = true;
-            this.lblRowNumber10.IsShowLineTop = false;
-            this.lblRowNumber10.LineColor = System.Drawing.Color.Black;
-            this.lblRowNumber10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.lblRowNumber10.Location = new System.Drawing.Point(0, 198);
-            this.lblRowNumber10.MultiLine = false;
-            this.lblRowNumber10.Name = "lblRowNumber10";
-            this.lblRowNumber10.Size = new System.Drawing.Size(35, 22);
-            this.lblRowNumber10.TabIndex = 86;
-            this.lblRowNumber10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            //
-            // lblTTien9
-            //
-            this.lblTTien9.BackColor = System.Drawing.Color.Transparent;
-            this.lblTTien9.ColumnName = "amount09";
-            this.lblTTien9.DBValue = "";
-            this.lblTTien9.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
-            pdfProperties24.Rotation = 0;
-            pdfProperties24.TableColumn = "invoiceamount9";
-            pdfProperties24.TableRow = 0;
-            this.lblTTien9.FPdfProperties = pdfProperties24;
-            this.lblTTien9.IsShowLineBottom = true;
-            this.lblTTien9.IsShowLineLeft = false;
-            this.lblTTien9.IsShowLineRight = true;
-            this.lblTTien9.IsShowLineTop = false;
-            this.lblTTien9.LineColor = System.Drawing.Color.Black;
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties1 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties2 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties3 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties4 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties5 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties6 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties7 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties8 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties9 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties10 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties11 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties12 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties13 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties14 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties15 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties16 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties17 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            this.pnlMain = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.pnlContents = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.pnlSignatureBuyer = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.fPdfLabel16 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyFax = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel13 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.dateToPapper = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlSignature = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblSignDate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSignBy = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblToPaperTitle = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSellerTaxCode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyBankAccount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyPhone = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSellerAddress = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel119 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel118 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel114 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel113 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel112 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel111 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblAmountinwords = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel109 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTaxRate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel107 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblAmount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTax = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTotal = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel103 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel102 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel101 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlDetail = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblTTien10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber10 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel39 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel40 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel34 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel35 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel36 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel37 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel38 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel33 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel32 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel31 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel30 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel29 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusBankAccount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusPayment = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusAddress = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusTaxcode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusCompany = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel22 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel21 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel20 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel19 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel18 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel17 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDateCreate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfPanel1 = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblInvoiceCode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel14 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceSymbol = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel12 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceTempate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.fPdfLabel7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblMasothue = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.persontopapper = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel11 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel15 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlMain.SuspendLayout();
+            this.pnlContents.SuspendLayout();
+            this.pnlSignatureBuyer.SuspendLayout();
+            this.pnlSignature.SuspendLayout();
+            this.pnlDetail.SuspendLayout();
+            this.fPdfPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.BackColor = System.Drawing.Color.White;
+            this.pnlMain.Controls.Add(this.pnlContents);
+            this.pnlMain.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pnlMain.Location = new System.Drawing.Point(0, 0);
+            this.pnlMain.MaxRow = 1;
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4;
+            this.pnlMain.PnDetail = this.pnlContents;
+            this.pnlMain.Size = new System.Drawing.Size(799, 1120);
+            this.pnlMain.TabIndex = 0;
+            // 
+            // pnlContents
+            // 
+            this.pnlContents.BackColor = System.Drawing.Color.White;
+            this.pnlContents.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pnlContents.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlContents.Controls.Add(this.pnlSignatureBuyer);
+            this.pnlContents.Controls.Add(this.fPdfLabel16);
+            this.pnlContents.Controls.Add(this.lblCompanyFax);
+            this.pnlContents.Controls.Add(this.fPdfLabel13);
+            this.pnlContents.Controls.Add(this.lblCompanyName);
+            this.pnlContents.Controls.Add(this.fPdfLabel10);
+            this.pnlContents.Controls.Add(this.fPdfLabel8);
+            this.pnlContents.Controls.Add(this.fPdfLabel6);
+            this.pnlContents.Controls.Add(this.fPdfLabel1);
+            this.pnlContents.Controls.Add(this.dateToPapper);
+            this.pnlContents.Controls.Add(this.fPdfLabel2);
+            this.pnlContents.Controls.Add(this.pnlSignature);
+            this.pnlContents.Controls.Add(this.lblToPaperTitle);
+            this.pnlContents.Controls.Add(this.lblSellerTaxCode);
+            this.pnlContents.Controls.Add(this.lblCompanyBankAccount);
+            this.pnlContents.Controls.Add(this.lblCompanyPhone);
+            this.pnlContents.Controls.Add(this.lblSellerAddress);
+            this.pnlContents.Controls.Add(this.fPdfLabel119);
+            this.pnlContents.Controls.Add(this.fPdfLabel118);
+            this.pnlContents.Controls.Add(this.fPdfLabel114);
+            this.pnlContents.Controls.Add(this.fPdfLabel113);
+            this.pnlContents.Controls.Add(this.fPdfLabel112);
+            this.pnlContents.Controls.Add(this.fPdfLabel111);
+            this.pnlContents.Controls.Add(this.lblAmountinwords);
+            this.pnlContents.Controls.Add(this.fPdfLabel109);
+            this.pnlContents.Controls.Add(this.lblTaxRate);
+            this.pnlContents.Controls.Add(this.fPdfLabel107);
+            this.pnlContents.Controls.Add(this.lblAmount);
+            this.pnlContents.Controls.Add(this.lblTax);
+            this.pnlContents.Controls.Add(this.lblTotal);
+            this.pnlContents.Controls.Add(this.fPdfLabel103);
+            this.pnlContents.Controls.Add(this.fPdfLabel102);
+            this.pnlContents.Controls.Add(this.fPdfLabel101);
+            this.pnlContents.Controls.Add(this.pnlDetail);
+            this.pnlContents.Controls.Add(this.fPdfLabel39);
+            this.pnlContents.Controls.Add(this.fPdfLabel40);
+            this.pnlContents.Controls.Add(this.fPdfLabel34);
+            this.pnlContents.Controls.Add(this.fPdfLabel35);
+            this.pnlContents.Controls.Add(this.fPdfLabel36);
+            this.pnlContents.Controls.Add(this.fPdfLabel37);
+            this.pnlContents.Controls.Add(this.fPdfLabel38);
+            this.pnlContents.Controls.Add(this.fPdfLabel33);
+            this.pnlContents.Controls.Add(this.fPdfLabel32);
+            this.pnlContents.Controls.Add(this.fPdfLabel31);
+            this.pnlContents.Controls.Add(this.fPdfLabel30);
+            this.pnlContents.Controls.Add(this.fPdfLabel29);
+            this.pnlContents.Controls.Add(this.lblCusBankAccount);
+            this.pnlContents.Controls.Add(this.lblCusPayment);
+            this.pnlContents.Controls.Add(this.lblCusAddress);
+            this.pnlContents.Controls.Add(this.lblCusTaxcode);
+            this.pnlContents.Controls.Add(this.lblCusCompany);
+            this.pnlContents.Controls.Add(this.lblCusName);
+            this.pnlContents.Controls.Add(this.fPdfLabel22);
+            this.pnlContents.Controls.Add(this.fPdfLabel21);
+            this.pnlContents.Controls.Add(this.fPdfLabel20);
+            this.pnlContents.Controls.Add(this.fPdfLabel19);
+            this.pnlContents.Controls.Add(this.fPdfLabel18);
+            this.pnlContents.Controls.Add(this.fPdfLabel17);
+            this.pnlContents.Controls.Add(this.lblDateCreate);
+            this.pnlContents.Controls.Add(this.fPdfPanel1);
+            this.pnlContents.Controls.Add(this.lblInvoiceName);
+            this.pnlContents.Controls.Add(this.pictureBox1);
+            this.pnlContents.Controls.Add(this.fPdfLabel7);
+            this.pnlContents.Controls.Add(this.fPdfLabel5);
+            this.pnlContents.Controls.Add(this.fPdfLabel4);
+            this.pnlContents.Controls.Add(this.fPdfLabel3);
+            this.pnlContents.Controls.Add(this.lblMasothue);
+            this.pnlContents.Controls.Add(this.persontopapper);
+            this.pnlContents.Location = new System.Drawing.Point(40, 40);
+            this.pnlContents.MaxRow = 1;
+            this.pnlContents.Name = "pnlContents";
+            this.pnlContents.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4;
+            this.pnlContents.PnDetail = null;
+            this.pnlContents.Size = new System.Drawing.Size(720, 1000);
+            this.pnlContents.TabIndex = 0;
+            // 
+            // pnlSignatureBuyer
+            // 
+            this.pnlSignatureBuyer.BackColor = System.Drawing.Color.White;
+            this.pnlSignatureBuyer.Controls.Add(this.fPdfLabel11);
+            this.pnlSignatureBuyer.Controls.Add(this.fPdfLabel15);
+            this.pnlSignatureBuyer.Location = new System.Drawing.Point(1, 851);
+            this.pnlSignatureBuyer.MaxRow = 1;
+            this.pnlSignatureBuyer.Name = "pnlSignatureBuyer";
+            this.pnlSignatureBuyer.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4;
+            this.pnlSignatureBuyer.PnDetail = null;
+            this.pnlSignatureBuyer.Size = new System.Drawing.Size(314, 76);
+            this.pnlSignatureBuyer.TabIndex = 124;
+            // 
+            // fPdfLabel16
+            // 
+            this.fPdfLabel16.ColumnName = "";
+            this.fPdfLabel16.DBValue = "";
+            this.fPdfLabel16.Font = new System.Drawing.Font("Times New Roman", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties1.Rotation = 0;
+            fPdfProperties1.TableColumn = "";
+            fPdfProperties1.TableRow = 0;
+            this.fPdfLabel16.FPdfProperties = fPdfProperties1;
+            this.fPdfLabel16.IsShowLineBottom = false;
+            this.fPdfLabel16.IsShowLineLeft = false;
+            this.fPdfLabel16.IsShowLineRight = false;
+            this.fPdfLabel16.IsShowLineTop = true;
+            this.fPdfLabel16.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel16.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel16.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel16.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel16.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel16.Location = new System.Drawing.Point(0, 724);
+            this.fPdfLabel16.MultiLine = false;
+            this.fPdfLabel16.Name = "fPdfLabel16";
+            this.fPdfLabel16.Size = new System.Drawing.Size(720, 10);
+            this.fPdfLabel16.TabIndex = 123;
+            this.fPdfLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyFax
+            // 
+            this.lblCompanyFax.ColumnName = "";
+            this.lblCompanyFax.DBValue = "(012) 3456 7890";
+            this.lblCompanyFax.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties2.Rotation = 0;
+            fPdfProperties2.TableColumn = "";
+            fPdfProperties2.TableRow = 0;
+            this.lblCompanyFax.FPdfProperties = fPdfProperties2;
+            this.lblCompanyFax.IsShowLineBottom = false;
+            this.lblCompanyFax.IsShowLineLeft = false;
+            this.lblCompanyFax.IsShowLineRight = false;
+            this.lblCompanyFax.IsShowLineTop = false;
+            this.lblCompanyFax.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyFax.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyFax.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyFax.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyFax.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyFax.Location = new System.Drawing.Point(413, 81);
+            this.lblCompanyFax.MultiLine = false;
+            this.lblCompanyFax.Name = "lblCompanyFax";
+            this.lblCompanyFax.Size = new System.Drawing.Size(238, 22);
+            this.lblCompanyFax.TabIndex = 122;
+            this.lblCompanyFax.Text = "(012) 3456 7890";
+            this.lblCompanyFax.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fPdfLabel13
+            // 
+            this.fPdfLabel13.ColumnName = "";
+            this.fPdfLabel13.DBValue = "Fax:";
+            this.fPdfLabel13.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties3.Rotation = 0;
+            fPdfProperties3.TableColumn = "";
+            fPdfProperties3.TableRow = 0;
+            this.fPdfLabel13.FPdfProperties = fPdfProperties3;
+            this.fPdfLabel13.IsShowLineBottom = false;
+            this.fPdfLabel13.IsShowLineLeft = false;
+            this.fPdfLabel13.IsShowLineRight = false;
+            this.fPdfLabel13.IsShowLineTop = false;
+            this.fPdfLabel13.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel13.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel13.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel13.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel13.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel13.Location = new System.Drawing.Point(372, 81);
+            this.fPdfLabel13.MultiLine = false;
+            this.fPdfLabel13.Name = "fPdfLabel13";
+            this.fPdfLabel13.Size = new System.Drawing.Size(44, 22);
+            this.fPdfLabel13.TabIndex = 121;
+            this.fPdfLabel13.Text = "Fax:";
+            this.fPdfLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyName
+            // 
+            this.lblCompanyName.ColumnName = "mycompanyname";
+            this.lblCompanyName.DBValue = "SAMPLE SELLER COMPANY LIMITED";
+            this.lblCompanyName.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties4.Rotation = 0;
+            fPdfProperties4.TableColumn = "";
+            fPdfProperties4.TableRow = 0;
+            this.lblCompanyName.FPdfProperties = fPdfProperties4;
+            this.lblCompanyName.IsShowLineBottom = false;
+            this.lblCompanyName.IsShowLineLeft = false;
+            this.lblCompanyName.IsShowLineRight = false;
+            this.lblCompanyName.IsShowLineTop = false;
+            this.lblCompanyName.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyName.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyName.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyName.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyName.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyName.Location = new System.Drawing.Point(136, 2);
+            this.lblCompanyName.MultiLine = false;
+            this.lblCompanyName.Name = "lblCompanyName";
+            this.lblCompanyName.Size = new System.Drawing.Size(579, 32);
+            this.lblCompanyName.TabIndex = 120;
+            this.lblCompanyName.Text = "SAMPLE SELLER COMPANY LIMITED";
+            this.lblCompanyName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fPdfLabel10
+            // 
+            this.fPdfLabel10.ColumnName = "";
+            this.fPdfLabel10.DBValue = ":";
+            this.fPdfLabel10.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties5.Rotation = 0;
+            fPdfProperties5.TableColumn = "";
+            fPdfProperties5.TableRow = 0;
+            this.fPdfLabel10.FPdfProperties = fPdfProperties5;
+            this.fPdfLabel10.IsShowLineBottom = false;
+            this.fPdfLabel10.IsShowLineLeft = false;
+            this.fPdfLabel10.IsShowLineRight = false;
+            this.fPdfLabel10.IsShowLineTop = false;
+            this.fPdfLabel10.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel10.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel10.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel10.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel10.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel10.Location = new System.Drawing.Point(219, 103);
+            this.fPdfLabel10.MultiLine = false;
+            this.fPdfLabel10.Name = "fPdfLabel10";
+            this.fPdfLabel10.Size = new System.Drawing.Size(20, 22);
+            this.fPdfLabel10.TabIndex = 119;
+            this.fPdfLabel10.Text = ":";
+            this.fPdfLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // fPdfLabel8
+            // 
+            this.fPdfLabel8.ColumnName = "";
+            this.fPdfLabel8.DBValue = ":";
+            this.fPdfLabel8.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties6.Rotation = 0;
+            fPdfProperties6.TableColumn = "";
+            fPdfProperties6.TableRow = 0;
+            this.fPdfLabel8.FPdfProperties = fPdfProperties6;
+            this.fPdfLabel8.IsShowLineBottom = false;
+            this.fPdfLabel8.IsShowLineLeft = false;
+            this.fPdfLabel8.IsShowLineRight = false;
+            this.fPdfLabel8.IsShowLineTop = false;
+            this.fPdfLabel8.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel8.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel8.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel8.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel8.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel8.Location = new System.Drawing.Point(219, 80);
+            this.fPdfLabel8.MultiLine = false;
+            this.fPdfLabel8.Name = "fPdfLabel8";
+            this.fPdfLabel8.Size = new System.Drawing.Size(20, 22);
+            this.fPdfLabel8.TabIndex = 118;
+            this.fPdfLabel8.Text = ":";
+            this.fPdfLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // fPdfLabel6
+            // 
+            this.fPdfLabel6.ColumnName = "";
+            this.fPdfLabel6.DBValue = ":";
+            this.fPdfLabel6.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties7.Rotation = 0;
+            fPdfProperties7.TableColumn = "";
+            fPdfProperties7.TableRow = 0;
+            this.fPdfLabel6.FPdfProperties = fPdfProperties7;
+            this.fPdfLabel6.IsShowLineBottom = false;
+            this.fPdfLabel6.IsShowLineLeft = false;
+            this.fPdfLabel6.IsShowLineRight = false;
+            this.fPdfLabel6.IsShowLineTop = false;
+            this.fPdfLabel6.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel6.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel6.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel6.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel6.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel6.Location = new System.Drawing.Point(219, 57);
+            this.fPdfLabel6.MultiLine = false;
+            this.fPdfLabel6.Name = "fPdfLabel6";
+            this.fPdfLabel6.Size = new System.Drawing.Size(20, 22);
+            this.fPdfLabel6.TabIndex = 117;
+            this.fPdfLabel6.Text = ":";
+            this.fPdfLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // fPdfLabel1
+            // 
+            this.fPdfLabel1.ColumnName = "";
+            this.fPdfLabel1.DBValue = ":";
+            this.fPdfLabel1.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties8.Rotation = 0;
+            fPdfProperties8.TableColumn = "";
+            fPdfProperties8.TableRow = 0;
+            this.fPdfLabel1.FPdfProperties = fPdfProperties8;
+            this.fPdfLabel1.IsShowLineBottom = false;
+            this.fPdfLabel1.IsShowLineLeft = false;
+            this.fPdfLabel1.IsShowLineRight = false;
+            this.fPdfLabel1.IsShowLineTop = false;
+            this.fPdfLabel1.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel1.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel1.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel1.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel1.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel1.Location = new System.Drawing.Point(219, 34);
+            this.fPdfLabel1.MultiLine = false;
+            this.fPdfLabel1.Name = "fPdfLabel1";
+            this.fPdfLabel1.Size = new System.Drawing.Size(20, 22);
+            this.fPdfLabel1.TabIndex = 116;
+            this.fPdfLabel1.Text = ":";
+            this.fPdfLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // dateToPapper
+            // 
+            this.dateToPapper.BackColor = System.Drawing.Color.Transparent;
+            this.dateToPapper.ColumnName = "";
+            this.dateToPapper.DBValue = "";
+            this.dateToPapper.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties9.Rotation = 0;
+            fPdfProperties9.TableColumn = "";
+            fPdfProperties9.TableRow = 0;
+            this.dateToPapper.FPdfProperties = fPdfProperties9;
+            this.dateToPapper.IsShowLineBottom = false;
+            this.dateToPapper.IsShowLineLeft = false;
+            this.dateToPapper.IsShowLineRight = false;
+            this.dateToPapper.IsShowLineTop = false;
+            this.dateToPapper.LineColor = System.Drawing.Color.Black;
+            this.dateToPapper.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.dateToPapper.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.dateToPapper.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.dateToPapper.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.dateToPapper.Location = new System.Drawing.Point(399, 930);
+            this.dateToPapper.MultiLine = false;
+            this.dateToPapper.Name = "dateToPapper";
+            this.dateToPapper.Size = new System.Drawing.Size(313, 20);
+            this.dateToPapper.TabIndex = 114;
+            this.dateToPapper.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // fPdfLabel2
+            // 
+            this.fPdfLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.fPdfLabel2.ColumnName = "taxrate";
+            this.fPdfLabel2.DBValue = "%";
+            this.fPdfLabel2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties10.Rotation = 0;
+            fPdfProperties10.TableColumn = "";
+            fPdfProperties10.TableRow = 0;
+            this.fPdfLabel2.FPdfProperties = fPdfProperties10;
+            this.fPdfLabel2.IsShowLineBottom = false;
+            this.fPdfLabel2.IsShowLineLeft = false;
+            this.fPdfLabel2.IsShowLineRight = false;
+            this.fPdfLabel2.IsShowLineTop = false;
+            this.fPdfLabel2.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel2.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.fPdfLabel2.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel2.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel2.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel2.Location = new System.Drawing.Point(202, 632);
+            this.fPdfLabel2.MultiLine = false;
+            this.fPdfLabel2.Name = "fPdfLabel2";
+            this.fPdfLabel2.Size = new System.Drawing.Size(133, 22);
+            this.fPdfLabel2.TabIndex = 113;
+            this.fPdfLabel2.Text = "%";
+            this.fPdfLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // pnlSignature
+            // 
+            this.pnlSignature.BackColor = System.Drawing.Color.White;
+            this.pnlSignature.Controls.Add(this.lblSignDate);
+            this.pnlSignature.Controls.Add(this.lblSignBy);
+            this.pnlSignature.Location = new System.Drawing.Point(423, 851);
+            this.pnlSignature.MaxRow = 1;
+            this.pnlSignature.Name = "pnlSignature";
+            this.pnlSignature.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4;
+            this.pnlSignature.PnDetail = null;
+            this.pnlSignature.Size = new System.Drawing.Size(292, 76);
+            this.pnlSignature.TabIndex = 112;
+            // 
+            // lblSignDate
+            // 
+            this.lblSignDate.BackColor = System.Drawing.Color.Transparent;
+            this.lblSignDate.ColumnName = "";
+            this.lblSignDate.DBValue = "";
+            this.lblSignDate.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties11.Rotation = 0;
+            fPdfProperties11.TableColumn = "";
+            fPdfProperties11.TableRow = 0;
+            this.lblSignDate.FPdfProperties = fPdfProperties11;
+            this.lblSignDate.IsShowLineBottom = false;
+            this.lblSignDate.IsShowLineLeft = false;
+            this.lblSignDate.IsShowLineRight = false;
+            this.lblSignDate.IsShowLineTop = false;
+            this.lblSignDate.LineColor = System.Drawing.Color.Black;
+            this.lblSignDate.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSignDate.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignDate.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignDate.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignDate.Location = new System.Drawing.Point(3, 57);
+            this.lblSignDate.MultiLine = false;
+            this.lblSignDate.Name = "lblSignDate";
+            this.lblSignDate.Size = new System.Drawing.Size(288, 20);
+            this.lblSignDate.TabIndex = 97;
+            this.lblSignDate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblSignBy
+            // 
+            this.lblSignBy.BackColor = System.Drawing.Color.Transparent;
+            this.lblSignBy.ColumnName = "";
+            this.lblSignBy.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lblSignBy.DBValue = "";
+            this.lblSignBy.Font = new System.Drawing.Font("Arial", 8.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties12.Rotation = 0;
+            fPdfProperties12.TableColumn = "";
+            fPdfProperties12.TableRow = 0;
+            this.lblSignBy.FPdfProperties = fPdfProperties12;
+            this.lblSignBy.IsShowLineBottom = false;
+            this.lblSignBy.IsShowLineLeft = false;
+            this.lblSignBy.IsShowLineRight = false;
+            this.lblSignBy.IsShowLineTop = false;
+            this.lblSignBy.LineColor = System.Drawing.Color.Black;
+            this.lblSignBy.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblSignBy.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignBy.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignBy.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSignBy.Location = new System.Drawing.Point(3, 2);
+            this.lblSignBy.MultiLine = false;
+            this.lblSignBy.Name = "lblSignBy";
+            this.lblSignBy.Size = new System.Drawing.Size(284, 44);
+            this.lblSignBy.TabIndex = 96;
+            this.lblSignBy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSignBy.Click += new System.EventHandler(this.lblSignBy_Click);
+            // 
+            // lblToPaperTitle
+            // 
+            this.lblToPaperTitle.ColumnName = "";
+            this.lblToPaperTitle.DBValue = "";
+            this.lblToPaperTitle.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties13.Rotation = 0;
+            fPdfProperties13.TableColumn = "";
+            fPdfProperties13.TableRow = 0;
+            this.lblToPaperTitle.FPdfProperties = fPdfProperties13;
+            this.lblToPaperTitle.IsShowLineBottom = false;
+            this.lblToPaperTitle.IsShowLineLeft = false;
+            this.lblToPaperTitle.IsShowLineRight = false;
+            this.lblToPaperTitle.IsShowLineTop = false;
+            this.lblToPaperTitle.LineColor = System.Drawing.Color.Black;
+            this.lblToPaperTitle.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblToPaperTitle.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblToPaperTitle.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblToPaperTitle.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblToPaperTitle.Location = new System.Drawing.Point(132, 167);
+            this.lblToPaperTitle.MultiLine = false;
+            this.lblToPaperTitle.Name = "lblToPaperTitle";
+            this.lblToPaperTitle.Size = new System.Drawing.Size(380, 25);
+            this.lblToPaperTitle.TabIndex = 11;
+            this.lblToPaperTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lblSellerTaxCode
+            // 
+            this.lblSellerTaxCode.ColumnName = "sellerTaxCode";
+            this.lblSellerTaxCode.DBValue = "0 1 2 3 4 5 6 7 8 9";
+            this.lblSellerTaxCode.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties14.Rotation = 0;
+            fPdfProperties14.TableColumn = "";
+            fPdfProperties14.TableRow = 0;
+            this.lblSellerTaxCode.FPdfProperties = fPdfProperties14;
+            this.lblSellerTaxCode.IsShowLineBottom = false;
+            this.lblSellerTaxCode.IsShowLineLeft = false;
+            this.lblSellerTaxCode.IsShowLineRight = false;
+            this.lblSellerTaxCode.IsShowLineTop = false;
+            this.lblSellerTaxCode.LineColor = System.Drawing.Color.Black;
+            this.lblSellerTaxCode.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerTaxCode.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerTaxCode.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerTaxCode.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerTaxCode.Location = new System.Drawing.Point(238, 34);
+            this.lblSellerTaxCode.MultiLine = false;
+            this.lblSellerTaxCode.Name = "lblSellerTaxCode";
+            this.lblSellerTaxCode.Size = new System.Drawing.Size(248, 22);
+            this.lblSellerTaxCode.TabIndex = 111;
+            this.lblSellerTaxCode.Text = "0 1 2 3 4 5 6 7 8 9";
+            this.lblSellerTaxCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyBankAccount
+            // 
+            this.lblCompanyBankAccount.ColumnName = "sellerBankAccount";
+            this.lblCompanyBankAccount.DBValue = "00000000000000 (VND) - Example Bank - Example Branch";
+            this.lblCompanyBankAccount.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties15.Rotation = 0;
+            fPdfProperties15.TableColumn = "";
+            fPdfProperties15.TableRow = 0;
+            this.lblCompanyBankAccount.FPdfProperties = fPdfProperties15;
+            this.lblCompanyBankAccount.IsShowLineBottom = false;
+            this.lblCompanyBankAccount.IsShowLineLeft = false;
+            this.lblCompanyBankAccount.IsShowLineRight = false;
+            this.lblCompanyBankAccount.IsShowLineTop = false;
+            this.lblCompanyBankAccount.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyBankAccount.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.Location = new System.Drawing.Point(238, 103);
+            this.lblCompanyBankAccount.MultiLine = false;
+            this.lblCompanyBankAccount.Name = "lblCompanyBankAccount";
+            this.lblCompanyBankAccount.Size = new System.Drawing.Size(481, 22);
+            this.lblCompanyBankAccount.TabIndex = 110;
+            this.lblCompanyBankAccount.Text = "00000000000000 (VND) - Example Bank - Example Branch";
+            this.lblCompanyBankAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyPhone
+            // 
+            this.lblCompanyPhone.ColumnName = "sellerPhone";
+            this.lblCompanyPhone.DBValue = "(012) 3456 7890";
+            this.lblCompanyPhone.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties16.Rotation = 0;
+            fPdfProperties16.TableColumn = "";
+            fPdfProperties16.TableRow = 0;
+            this.lblCompanyPhone.FPdfProperties = fPdfProperties16;
+            this.lblCompanyPhone.IsShowLineBottom = false;
+            this.lblCompanyPhone.IsShowLineLeft = false;
+            this.lblCompanyPhone.IsShowLineRight = false;
+            this.lblCompanyPhone.IsShowLineTop = false;
+            this.lblCompanyPhone.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyPhone.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyPhone.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyPhone.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyPhone.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyPhone.Location = new System.Drawing.Point(238, 80);
+            this.lblCompanyPhone.MultiLine = false;
+            this.lblCompanyPhone.Name = "lblCompanyPhone";
+            this.lblCompanyPhone.Size = new System.Drawing.Size(130, 22);
+            this.lblCompanyPhone.TabIndex = 109;
+            this.lblCompanyPhone.Text = "(012) 3456 7890";
+            this.lblCompanyPhone.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblSellerAddress
+            // 
+            this.lblSellerAddress.ColumnName = "sellerAdress";
+            this.lblSellerAddress.DBValue = "1 Example Street, Example District, Example City";
+            this.lblSellerAddress.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties17.Rotation = 0;
+            fPdfProperties17.TableColumn = "";
+            fPdfProperties17.TableRow = 0;
+            this.lblSellerAddress.FPdfProperties = fPdfProperties17;
+            this.lblSellerAddress.IsShowLineBottom = false;
+            this.lblSellerAddress.IsShowLineLeft = false;
+            this.lblSellerAddress.IsShowLineRight = false;
+            this.lblSellerAddress.IsShowLineTop = false;
+            this.lblSellerAddress.LineColor = System.Drawing.Color.Black;
+            this.lblSellerAddress.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerAddress.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerAddress.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerAddress.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblSellerAddress.Location = new System.Drawing.Point(238, 57);
+            this.lblSellerAddress.MultiLine = false;
+            this.lblSellerAddress.Name = "lblSellerAddress";
+            this.lblSellerAddress.Size = new System.Drawing.Size(477, 22);
+            this.lblSellerAddress.TabIndex = 108;
+            this.lblSellerAddress.Text = "1 Example Street, Example District, Example City";
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
         }
-
-        #endregion
-    }
+		#endregion
+	}
 }
