@@ -1,793 +1,646 @@
-#pragma warning disable CS1591
 namespace BelbeTix.Invoices
 {
-    /// <summary>
-    /// Form hóa đơn dratato2
-    /// </summary>
-    public partial class invoicedratato2 : System.Windows.Forms.UserControl
+    using JALVIREX_Utils;
+    using JALVIREX_Utils.PDF.PDFControl;
+    using JALVIREX_Utils.PDF.PDFLib;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Windows.Forms;
+
+    public partial class invoicedratato2 : UserControl
     {
         /// <summary>
-        /// Khởi tạo các thành phần
+        /// Layout stays suspended while InitializeComponentPart2 through Part10 finish setting up
+        /// controls.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponent()
         {
-            this.fPdfLabel141.IsShowLineRight = true;
-            this.fPdfLabel141.IsShowLineTop = false;
-            this.fPdfLabel141.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel141.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel141.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel141.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel141.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel141.Location = new System.Drawing.Point(0, 412);
-            this.fPdfLabel141.MultiLine = false;
-            this.fPdfLabel141.Name = "fPdfLabel141";
-            this.fPdfLabel141.Size = new System.Drawing.Size(35, 25);
-            this.fPdfLabel141.TabIndex = 197;
-            this.fPdfLabel141.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel140
-            // 
-            this.fPdfLabel140.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel140.ColumnName = "";
-            this.fPdfLabel140.DBValue = "STT";
-            this.fPdfLabel140.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel140.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel140.IsShowLineBottom = false;
-            this.fPdfLabel140.IsShowLineLeft = false;
-            this.fPdfLabel140.IsShowLineRight = true;
-            this.fPdfLabel140.IsShowLineTop = false;
-            this.fPdfLabel140.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel140.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel140.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel140.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel140.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel140.Location = new System.Drawing.Point(0, 382);
-            this.fPdfLabel140.MultiLine = false;
-            this.fPdfLabel140.Name = "fPdfLabel140";
-            this.fPdfLabel140.Size = new System.Drawing.Size(35, 15);
-            this.fPdfLabel140.TabIndex = 196;
-            this.fPdfLabel140.Text = "STT";
-            this.fPdfLabel140.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel139
-            // 
-            this.fPdfLabel139.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel139.ColumnName = "";
-            this.fPdfLabel139.DBValue = "";
-            this.fPdfLabel139.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel139.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel139.IsShowLineBottom = false;
-            this.fPdfLabel139.IsShowLineLeft = false;
-            this.fPdfLabel139.IsShowLineRight = true;
-            this.fPdfLabel139.IsShowLineTop = false;
-            this.fPdfLabel139.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel139.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel139.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel139.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel139.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel139.Location = new System.Drawing.Point(35, 412);
-            this.fPdfLabel139.MultiLine = false;
-            this.fPdfLabel139.Name = "fPdfLabel139";
-            this.fPdfLabel139.Size = new System.Drawing.Size(250, 25);
-            this.fPdfLabel139.TabIndex = 195;
-            this.fPdfLabel139.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel138
-            // 
-            this.fPdfLabel138.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel138.ColumnName = "";
-            this.fPdfLabel138.DBValue = "Tên hàng hóa, dịch vụ";
-            this.fPdfLabel138.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel138.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel138.IsShowLineBottom = false;
-            this.fPdfLabel138.IsShowLineLeft = false;
-            this.fPdfLabel138.IsShowLineRight = true;
-            this.fPdfLabel138.IsShowLineTop = false;
-            this.fPdfLabel138.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel138.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel138.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel138.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel138.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel138.Location = new System.Drawing.Point(35, 382);
-            this.fPdfLabel138.MultiLine = false;
-            this.fPdfLabel138.Name = "fPdfLabel138";
-            this.fPdfLabel138.Size = new System.Drawing.Size(250, 15);
-            this.fPdfLabel138.TabIndex = 194;
-            this.fPdfLabel138.Text = "Tên hàng hóa, dịch vụ";
-            this.fPdfLabel138.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel137
-            // 
-            this.fPdfLabel137.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel137.ColumnName = "";
-            this.fPdfLabel137.DBValue = "";
-            this.fPdfLabel137.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel137.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel137.IsShowLineBottom = false;
-            this.fPdfLabel137.IsShowLineLeft = false;
-            this.fPdfLabel137.IsShowLineRight = true;
-            this.fPdfLabel137.IsShowLineTop = false;
-            this.fPdfLabel137.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel137.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel137.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel137.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel137.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel137.Location = new System.Drawing.Point(285, 418);
-            this.fPdfLabel137.MultiLine = false;
-            this.fPdfLabel137.Name = "fPdfLabel137";
-            this.fPdfLabel137.Size = new System.Drawing.Size(45, 19);
-            this.fPdfLabel137.TabIndex = 193;
-            this.fPdfLabel137.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel136
-            // 
-            this.fPdfLabel136.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel136.ColumnName = "";
-            this.fPdfLabel136.DBValue = "";
-            this.fPdfLabel136.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel136.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel136.IsShowLineBottom = false;
-            this.fPdfLabel136.IsShowLineLeft = false;
-            this.fPdfLabel136.IsShowLineRight = true;
-            this.fPdfLabel136.IsShowLineTop = false;
-            this.fPdfLabel136.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel136.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel136.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel136.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel136.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel136.Location = new System.Drawing.Point(330, 427);
-            this.fPdfLabel136.MultiLine = false;
-            this.fPdfLabel136.Name = "fPdfLabel136";
-            this.fPdfLabel136.Size = new System.Drawing.Size(45, 10);
-            this.fPdfLabel136.TabIndex = 192;
-            this.fPdfLabel136.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel135
-            // 
-            this.fPdfLabel135.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel135.ColumnName = "";
-            this.fPdfLabel135.DBValue = "";
-            this.fPdfLabel135.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel135.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel135.IsShowLineBottom = false;
-            this.fPdfLabel135.IsShowLineLeft = false;
-            this.fPdfLabel135.IsShowLineRight = true;
-            this.fPdfLabel135.IsShowLineTop = false;
-            this.fPdfLabel135.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel135.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel135.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel135.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel135.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel135.Location = new System.Drawing.Point(375, 407);
-            this.fPdfLabel135.MultiLine = false;
-            this.fPdfLabel135.Name = "fPdfLabel135";
-            this.fPdfLabel135.Size = new System.Drawing.Size(80, 30);
-            this.fPdfLabel135.TabIndex = 191;
-            this.fPdfLabel135.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel134
-            // 
-            this.fPdfLabel134.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel134.ColumnName = "";
-            this.fPdfLabel134.DBValue = "";
-            this.fPdfLabel134.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel134.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel134.IsShowLineBottom = false;
-            this.fPdfLabel134.IsShowLineLeft = false;
-            this.fPdfLabel134.IsShowLineRight = true;
-            this.fPdfLabel134.IsShowLineTop = false;
-            this.fPdfLabel134.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel134.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel134.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel134.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel134.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel134.Location = new System.Drawing.Point(455, 427);
-            this.fPdfLabel134.MultiLine = false;
-            this.fPdfLabel134.Name = "fPdfLabel134";
-            this.fPdfLabel134.Size = new System.Drawing.Size(85, 10);
-            this.fPdfLabel134.TabIndex = 190;
-            this.fPdfLabel134.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel107
-            // 
-            this.fPdfLabel107.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel107.ColumnName = "";
-            this.fPdfLabel107.DBValue = "rate)";
-            this.fPdfLabel107.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel107.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel107.IsShowLineBottom = false;
-            this.fPdfLabel107.IsShowLineLeft = false;
-            this.fPdfLabel107.IsShowLineRight = true;
-            this.fPdfLabel107.IsShowLineTop = false;
-            this.fPdfLabel107.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel107.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel107.Location = new System.Drawing.Point(540, 422);
-            this.fPdfLabel107.MultiLine = false;
-            this.fPdfLabel107.Name = "fPdfLabel107";
-            this.fPdfLabel107.Size = new System.Drawing.Size(40, 15);
-            this.fPdfLabel107.TabIndex = 189;
-            this.fPdfLabel107.Text = "rate)";
-            this.fPdfLabel107.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel102
-            // 
-            this.fPdfLabel102.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel102.ColumnName = "";
-            this.fPdfLabel102.DBValue = "(%)";
-            this.fPdfLabel102.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel102.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel102.IsShowLineBottom = false;
-            this.fPdfLabel102.IsShowLineLeft = false;
-            this.fPdfLabel102.IsShowLineRight = true;
-            this.fPdfLabel102.IsShowLineTop = false;
-            this.fPdfLabel102.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel102.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel102.Location = new System.Drawing.Point(540, 392);
-            this.fPdfLabel102.MultiLine = false;
-            this.fPdfLabel102.Name = "fPdfLabel102";
-            this.fPdfLabel102.Size = new System.Drawing.Size(40, 15);
-            this.fPdfLabel102.TabIndex = 188;
-            this.fPdfLabel102.Text = "(%)";
-            this.fPdfLabel102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel77
-            // 
-            this.fPdfLabel77.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel77.ColumnName = "";
-            this.fPdfLabel77.DBValue = "suất";
-            this.fPdfLabel77.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel77.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel77.IsShowLineBottom = false;
-            this.fPdfLabel77.IsShowLineLeft = false;
-            this.fPdfLabel77.IsShowLineRight = true;
-            this.fPdfLabel77.IsShowLineTop = false;
-            this.fPdfLabel77.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel77.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel77.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel77.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel77.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel77.Location = new System.Drawing.Point(540, 377);
-            this.fPdfLabel77.MultiLine = false;
-            this.fPdfLabel77.Name = "fPdfLabel77";
-            this.fPdfLabel77.Size = new System.Drawing.Size(40, 15);
-            this.fPdfLabel77.TabIndex = 187;
-            this.fPdfLabel77.Text = "suất";
-            this.fPdfLabel77.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel75
-            // 
-            this.fPdfLabel75.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel75.ColumnName = "";
-            this.fPdfLabel75.DBValue = "amount)";
-            this.fPdfLabel75.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel75.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel75.IsShowLineBottom = false;
-            this.fPdfLabel75.IsShowLineLeft = false;
-            this.fPdfLabel75.IsShowLineRight = true;
-            this.fPdfLabel75.IsShowLineTop = false;
-            this.fPdfLabel75.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel75.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel75.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel75.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel75.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel75.Location = new System.Drawing.Point(455, 412);
-            this.fPdfLabel75.MultiLine = false;
-            this.fPdfLabel75.Name = "fPdfLabel75";
-            this.fPdfLabel75.Size = new System.Drawing.Size(85, 15);
-            this.fPdfLabel75.TabIndex = 186;
-            this.fPdfLabel75.Text = "amount)";
-            this.fPdfLabel75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel70
-            // 
-            this.fPdfLabel70.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel70.ColumnName = "";
-            this.fPdfLabel70.DBValue = "trước thuế";
-            this.fPdfLabel70.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel70.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel70.IsShowLineBottom = false;
-            this.fPdfLabel70.IsShowLineLeft = false;
-            this.fPdfLabel70.IsShowLineRight = true;
-            this.fPdfLabel70.IsShowLineTop = false;
-            this.fPdfLabel70.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel70.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel70.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel70.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel70.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel70.Location = new System.Drawing.Point(455, 382);
-            this.fPdfLabel70.MultiLine = false;
-            this.fPdfLabel70.Name = "fPdfLabel70";
-            this.fPdfLabel70.Size = new System.Drawing.Size(85, 15);
-            this.fPdfLabel70.TabIndex = 185;
-            this.fPdfLabel70.Text = "trước thuế";
-            this.fPdfLabel70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel69
-            // 
-            this.fPdfLabel69.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel69.ColumnName = "";
-            this.fPdfLabel69.DBValue = "lượng";
-            this.fPdfLabel69.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel69.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel69.IsShowLineBottom = false;
-            this.fPdfLabel69.IsShowLineLeft = false;
-            this.fPdfLabel69.IsShowLineRight = true;
-            this.fPdfLabel69.IsShowLineTop = false;
-            this.fPdfLabel69.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel69.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel69.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel69.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel69.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel69.Location = new System.Drawing.Point(330, 382);
-            this.fPdfLabel69.MultiLine = false;
-            this.fPdfLabel69.Name = "fPdfLabel69";
-            this.fPdfLabel69.Size = new System.Drawing.Size(45, 15);
-            this.fPdfLabel69.TabIndex = 184;
-            this.fPdfLabel69.Text = "lượng";
-            this.fPdfLabel69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel2
-            // 
-            this.fPdfLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel2.ColumnName = "";
-            this.fPdfLabel2.DBValue = "tính";
-            this.fPdfLabel2.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel2.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel2.IsShowLineBottom = false;
-            this.fPdfLabel2.IsShowLineLeft = false;
-            this.fPdfLabel2.IsShowLineRight = true;
-            this.fPdfLabel2.IsShowLineTop = false;
-            this.fPdfLabel2.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel2.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel2.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel2.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel2.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel2.Location = new System.Drawing.Point(285, 388);
-            this.fPdfLabel2.MultiLine = false;
-            this.fPdfLabel2.Name = "fPdfLabel2";
-            this.fPdfLabel2.Size = new System.Drawing.Size(45, 15);
-            this.fPdfLabel2.TabIndex = 183;
-            this.fPdfLabel2.Text = "tính";
-            this.fPdfLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel133
-            // 
-            this.fPdfLabel133.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel133.ColumnName = "total";
-            this.fPdfLabel133.DBValue = "";
-            this.fPdfLabel133.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel133.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "invoicetax",
-                TableRow = 0
-            };
-            this.fPdfLabel133.IsShowLineBottom = true;
-            this.fPdfLabel133.IsShowLineLeft = false;
-            this.fPdfLabel133.IsShowLineRight = true;
-            this.fPdfLabel133.IsShowLineTop = false;
-            this.fPdfLabel133.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel133.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel133.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel133.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel133.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel133.Location = new System.Drawing.Point(580, 679);
-            this.fPdfLabel133.MultiLine = false;
-            this.fPdfLabel133.Name = "fPdfLabel133";
-            this.fPdfLabel133.Size = new System.Drawing.Size(85, 22);
-            this.fPdfLabel133.TabIndex = 182;
-            this.fPdfLabel133.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // fPdfLabel132
-            // 
-            this.fPdfLabel132.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel132.ColumnName = "total";
-            this.fPdfLabel132.DBValue = "";
-            this.fPdfLabel132.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel132.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel132.IsShowLineBottom = true;
-            this.fPdfLabel132.IsShowLineLeft = false;
-            this.fPdfLabel132.IsShowLineRight = true;
-            this.fPdfLabel132.IsShowLineTop = false;
-            this.fPdfLabel132.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel132.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel132.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel132.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel132.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel132.Location = new System.Drawing.Point(540, 679);
-            this.fPdfLabel132.MultiLine = false;
-            this.fPdfLabel132.Name = "fPdfLabel132";
-            this.fPdfLabel132.Size = new System.Drawing.Size(40, 22);
-            this.fPdfLabel132.TabIndex = 181;
-            this.fPdfLabel132.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // fPdfLabel121
-            // 
-            this.fPdfLabel121.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel121.ColumnName = "";
-            this.fPdfLabel121.DBValue = "9 = 6+8";
-            this.fPdfLabel121.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel121.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel121.IsShowLineBottom = true;
-            this.fPdfLabel121.IsShowLineLeft = false;
-            this.fPdfLabel121.IsShowLineRight = true;
-            this.fPdfLabel121.IsShowLineTop = true;
-            this.fPdfLabel121.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel121.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel121.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel121.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel121.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel121.Location = new System.Drawing.Point(665, 437);
-            this.fPdfLabel121.MultiLine = false;
-            this.fPdfLabel121.Name = "fPdfLabel121";
-            this.fPdfLabel121.Size = new System.Drawing.Size(90, 22);
-            this.fPdfLabel121.TabIndex = 180;
-            this.fPdfLabel121.Text = "9 = 6+8";
-            this.fPdfLabel121.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel117
-            // 
-            this.fPdfLabel117.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel117.ColumnName = "";
-            this.fPdfLabel117.DBValue = "Thành tiền";
-            this.fPdfLabel117.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel117.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel117.IsShowLineBottom = false;
-            this.fPdfLabel117.IsShowLineLeft = false;
-            this.fPdfLabel117.IsShowLineRight = true;
-            this.fPdfLabel117.IsShowLineTop = false;
-            this.fPdfLabel117.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel117.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel117.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel117.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel117.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel117.Location = new System.Drawing.Point(665, 382);
-            this.fPdfLabel117.MultiLine = false;
-            this.fPdfLabel117.Name = "fPdfLabel117";
-            this.fPdfLabel117.Size = new System.Drawing.Size(90, 15);
-            this.fPdfLabel117.TabIndex = 178;
-            this.fPdfLabel117.Text = "Thành tiền";
-            this.fPdfLabel117.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel97
-            // 
-            this.fPdfLabel97.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel97.ColumnName = "";
-            this.fPdfLabel97.DBValue = "8 = 6x7";
-            this.fPdfLabel97.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel97.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel97.IsShowLineBottom = true;
-            this.fPdfLabel97.IsShowLineLeft = false;
-            this.fPdfLabel97.IsShowLineRight = true;
-            this.fPdfLabel97.IsShowLineTop = true;
-            this.fPdfLabel97.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel97.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel97.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel97.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel97.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel97.Location = new System.Drawing.Point(580, 437);
-            this.fPdfLabel97.MultiLine = false;
-            this.fPdfLabel97.Name = "fPdfLabel97";
-            this.fPdfLabel97.Size = new System.Drawing.Size(85, 22);
-            this.fPdfLabel97.TabIndex = 177;
-            this.fPdfLabel97.Text = "8 = 6x7";
-            this.fPdfLabel97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel96
-            // 
-            this.fPdfLabel96.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel96.ColumnName = "";
-            this.fPdfLabel96.DBValue = "(Vat Tax)";
-            this.fPdfLabel96.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel96.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel96.IsShowLineBottom = false;
-            this.fPdfLabel96.IsShowLineLeft = false;
-            this.fPdfLabel96.IsShowLineRight = true;
-            this.fPdfLabel96.IsShowLineTop = false;
-            this.fPdfLabel96.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel96.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel96.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel96.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel96.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel96.Location = new System.Drawing.Point(580, 403);
-            this.fPdfLabel96.MultiLine = false;
-            this.fPdfLabel96.Name = "fPdfLabel96";
-            this.fPdfLabel96.Size = new System.Drawing.Size(85, 15);
-            this.fPdfLabel96.TabIndex = 176;
-            this.fPdfLabel96.Text = "(Vat Tax)";
-            this.fPdfLabel96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel95
-            // 
-            this.fPdfLabel95.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel95.ColumnName = "";
-            this.fPdfLabel95.DBValue = "Tiền thuế";
-            this.fPdfLabel95.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel95.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel95.IsShowLineBottom = false;
-            this.fPdfLabel95.IsShowLineLeft = false;
-            this.fPdfLabel95.IsShowLineRight = true;
-            this.fPdfLabel95.IsShowLineTop = false;
-            this.fPdfLabel95.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel95.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel95.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel95.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel95.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel95.Location = new System.Drawing.Point(580, 373);
-            this.fPdfLabel95.MultiLine = false;
-            this.fPdfLabel95.Name = "fPdfLabel95";
-            this.fPdfLabel95.Size = new System.Drawing.Size(85, 15);
-            this.fPdfLabel95.TabIndex = 175;
-            this.fPdfLabel95.Text = "Tiền thuế";
-            this.fPdfLabel95.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel83
-            // 
-            this.fPdfLabel83.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel83.ColumnName = "";
-            this.fPdfLabel83.DBValue = "(VAT";
-            this.fPdfLabel83.Font = new System.Drawing.Font("Times New Roman", 8F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel83.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel83.IsShowLineBottom = false;
-            this.fPdfLabel83.IsShowLineLeft = false;
-            this.fPdfLabel83.IsShowLineRight = true;
-            this.fPdfLabel83.IsShowLineTop = false;
-            this.fPdfLabel83.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel83.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel83.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel83.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel83.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel83.Location = new System.Drawing.Point(540, 407);
-            this.fPdfLabel83.MultiLine = false;
-            this.fPdfLabel83.Name = "fPdfLabel83";
-            this.fPdfLabel83.Size = new System.Drawing.Size(40, 15);
-            this.fPdfLabel83.TabIndex = 174;
-            this.fPdfLabel83.Text = "(VAT";
-            this.fPdfLabel83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel84
-            // 
-            this.fPdfLabel84.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel84.ColumnName = "";
-            this.fPdfLabel84.DBValue = "7";
-            this.fPdfLabel84.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel84.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel84.IsShowLineBottom = true;
-            this.fPdfLabel84.IsShowLineLeft = false;
-            this.fPdfLabel84.IsShowLineRight = true;
-            this.fPdfLabel84.IsShowLineTop = true;
-            this.fPdfLabel84.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel84.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel84.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel84.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel84.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel84.Location = new System.Drawing.Point(540, 437);
-            this.fPdfLabel84.MultiLine = false;
-            this.fPdfLabel84.Name = "fPdfLabel84";
-            this.fPdfLabel84.Size = new System.Drawing.Size(40, 22);
-            this.fPdfLabel84.TabIndex = 173;
-            this.fPdfLabel84.Text = "7";
-            this.fPdfLabel84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel82
-            // 
-            this.fPdfLabel82.BackColor = System.Drawing.Color.Transparent;
-            this.fPdfLabel82.ColumnName = "";
-            this.fPdfLabel82.DBValue = "Thuế";
-            this.fPdfLabel82.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel82.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "",
-                TableRow = 0
-            };
-            this.fPdfLabel82.IsShowLineBottom = false;
-            this.fPdfLabel82.IsShowLineLeft = false;
-            this.fPdfLabel82.IsShowLineRight = true;
-            this.fPdfLabel82.IsShowLineTop = true;
-            this.fPdfLabel82.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel82.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel82.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel82.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel82.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel82.Location = new System.Drawing.Point(540, 355);
-            this.fPdfLabel82.MultiLine = false;
-            this.fPdfLabel82.Name = "fPdfLabel82";
-            this.fPdfLabel82.Size = new System.Drawing.Size(40, 22);
-            this.fPdfLabel82.TabIndex = 172;
-            this.fPdfLabel82.Text = "Thuế";
-            this.fPdfLabel82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel81
-            // 
-            this.fPdfLabel81.ColumnName = "";
-            this.fPdfLabel81.DBValue = "";
-            this.fPdfLabel81.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel81.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "invoicedatecreateyear",
-                TableRow = 0
-            };
-            this.fPdfLabel81.IsShowLineBottom = false;
-            this.fPdfLabel81.IsShowLineLeft = false;
-            this.fPdfLabel81.IsShowLineRight = false;
-            this.fPdfLabel81.IsShowLineTop = false;
-            this.fPdfLabel81.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel81.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel81.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel81.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel81.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel81.Location = new System.Drawing.Point(477, 206);
-            this.fPdfLabel81.MultiLine = false;
-            this.fPdfLabel81.Name = "fPdfLabel81";
-            this.fPdfLabel81.Size = new System.Drawing.Size(54, 25);
-            this.fPdfLabel81.TabIndex = 171;
-            this.fPdfLabel81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // fPdfLabel80
-            // 
-            this.fPdfLabel80.ColumnName = "";
-            this.fPdfLabel80.DBValue = "";
-            this.fPdfLabel80.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel80.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "invoicedatecreatemonth",
-                TableRow = 0
-            };
-            this.fPdfLabel80.IsShowLineBottom = false;
-            this.fPdfLabel80.IsShowLineLeft = false;
-            this.fPdfLabel80.IsShowLineRight = false;
-            this.fPdfLabel80.IsShowLineTop = false;
-            this.fPdfLabel80.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel80.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel80.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel80.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel80.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel80.Location = new System.Drawing.Point(375, 206);
-            this.fPdfLabel80.MultiLine = false;
-            this.fPdfLabel80.Name = "fPdfLabel80";
-            this.fPdfLabel80.Size = new System.Drawing.Size(30, 25);
-            this.fPdfLabel80.TabIndex = 170;
-            this.fPdfLabel80.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // fPdfLabel79
-            // 
-            this.fPdfLabel79.ColumnName = "";
-            this.fPdfLabel79.DBValue = "";
-            this.fPdfLabel79.Font = new System.Drawing.Font("Times New Roman", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fPdfLabel79.FPdfProperties = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties()
-            {
-                Rotation = 0,
-                TableColumn = "invoicedatecreateday",
-                TableRow = 0
-            };
-            this.fPdfLabel79.IsShowLineBottom = false;
-            this.fPdfLabel79.IsShowLineLeft = false;
-            this.fPdfLabel79.IsShowLineRight = false;
-            this.fPdfLabel79.IsShowLineTop = false;
-            this.fPdfLabel79.LineColor = System.Drawing.Color.Black;
-            this.fPdfLabel79.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel79.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
-            this.fPdfLabel79.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.pnlMain = new FPdfPanel();
+            this.pnlContents = new FPdfPanel();
+            this.fPdfLabel74 = new FPdfLabel();
+            this.fPdfLabel151 = new FPdfLabel();
+            this.fPdfLabel150 = new FPdfLabel();
+            this.fPdfLabel149 = new FPdfLabel();
+            this.fPdfLabel147 = new FPdfLabel();
+            this.fPdfLabel146 = new FPdfLabel();
+            this.fPdfLabel120 = new FPdfLabel();
+            this.fPdfLabel145 = new FPdfLabel();
+            this.fPdfLabel144 = new FPdfLabel();
+            this.fPdfLabel142 = new FPdfLabel();
+            this.fPdfLabel141 = new FPdfLabel();
+            this.fPdfLabel140 = new FPdfLabel();
+            this.fPdfLabel139 = new FPdfLabel();
+            this.fPdfLabel138 = new FPdfLabel();
+            this.fPdfLabel137 = new FPdfLabel();
+            this.fPdfLabel136 = new FPdfLabel();
+            this.fPdfLabel135 = new FPdfLabel();
+            this.fPdfLabel134 = new FPdfLabel();
+            this.fPdfLabel107 = new FPdfLabel();
+            this.fPdfLabel102 = new FPdfLabel();
+            this.fPdfLabel77 = new FPdfLabel();
+            this.fPdfLabel75 = new FPdfLabel();
+            this.fPdfLabel70 = new FPdfLabel();
+            this.fPdfLabel69 = new FPdfLabel();
+            this.fPdfLabel2 = new FPdfLabel();
+            this.fPdfLabel133 = new FPdfLabel();
+            this.fPdfLabel132 = new FPdfLabel();
+            this.fPdfLabel121 = new FPdfLabel();
+            this.fPdfLabel117 = new FPdfLabel();
+            this.fPdfLabel97 = new FPdfLabel();
+            this.fPdfLabel96 = new FPdfLabel();
+            this.fPdfLabel95 = new FPdfLabel();
+            this.fPdfLabel83 = new FPdfLabel();
+            this.fPdfLabel84 = new FPdfLabel();
+            this.fPdfLabel82 = new FPdfLabel();
+            this.fPdfLabel81 = new FPdfLabel();
+            this.fPdfLabel80 = new FPdfLabel();
+            this.fPdfLabel79 = new FPdfLabel();
+            this.fPdfLabel76 = new FPdfLabel();
+            this.fPdfLabel73 = new FPdfLabel();
+            this.fPdfLabel71 = new FPdfLabel();
+            this.fPdfLabel68 = new FPdfLabel();
+            this.fPdfLabel67 = new FPdfLabel();
+            this.fPdfLabel66 = new FPdfLabel();
+            this.fPdfLabel65 = new FPdfLabel();
+            this.fPdfLabel64 = new FPdfLabel();
+            this.fPdfLabel63 = new FPdfLabel();
+            this.fPdfLabel62 = new FPdfLabel();
+            this.fPdfLabel61 = new FPdfLabel();
+            this.fPdfLabel60 = new FPdfLabel();
+            this.fPdfLabel59 = new FPdfLabel();
+            this.fPdfLabel58 = new FPdfLabel();
+            this.fPdfLabel57 = new FPdfLabel();
+            this.fPdfLabel56 = new FPdfLabel();
+            this.fPdfLabel55 = new FPdfLabel();
+            this.fPdfLabel54 = new FPdfLabel();
+            this.fPdfLabel53 = new FPdfLabel();
+            this.fPdfLabel49 = new FPdfLabel();
+            this.fPdfLabel50 = new FPdfLabel();
+            this.fPdfLabel51 = new FPdfLabel();
+            this.fPdfLabel52 = new FPdfLabel();
+            this.fPdfLabel48 = new FPdfLabel();
+            this.fPdfLabel47 = new FPdfLabel();
+            this.fPdfLabel45 = new FPdfLabel();
+            this.fPdfLabel46 = new FPdfLabel();
+            this.fPdfLabel43 = new FPdfLabel();
+            this.fPdfLabel44 = new FPdfLabel();
+            this.fPdfLabel42 = new FPdfLabel();
+            this.fPdfLabel41 = new FPdfLabel();
+            this.fPdfLabel24 = new FPdfLabel();
+            this.fPdfLabel23 = new FPdfLabel();
+            this.fPdfLabel15 = new FPdfLabel();
+            this.fPdfLabel11 = new FPdfLabel();
+            this.pnlSignatureBuyer = new FPdfPanel();
+            this.fPdfLabel16 = new FPdfLabel();
+            this.lblCompanyFax = new FPdfLabel();
+            this.fPdfLabel13 = new FPdfLabel();
+            this.lblCompanyName = new FPdfLabel();
+            this.fPdfLabel8 = new FPdfLabel();
+            this.fPdfLabel1 = new FPdfLabel();
+            this.dateToPapper = new FPdfLabel();
+            this.pnlSignature = new FPdfPanel();
+            this.lblSignBy2 = new FPdfLabel();
+            this.lblSignDate = new FPdfLabel();
+            this.lblSignBy = new FPdfLabel();
+            this.lblToPaperTitle = new FPdfLabel();
+            this.lblSellerTaxCode = new FPdfLabel();
+            this.lblCompanyBankAccount = new FPdfLabel();
+            this.lblCompanyPhone = new FPdfLabel();
+            this.lblSellerAddress = new FPdfLabel();
+            this.fPdfLabel119 = new FPdfLabel();
+            this.fPdfLabel118 = new FPdfLabel();
+            this.fPdfLabel114 = new FPdfLabel();
+            this.fPdfLabel113 = new FPdfLabel();
+            this.fPdfLabel112 = new FPdfLabel();
+            this.fPdfLabel111 = new FPdfLabel();
+            this.lblAmountinwords = new FPdfLabel();
+            this.fPdfLabel109 = new FPdfLabel();
+            this.lblAmount = new FPdfLabel();
+            this.lblTotal = new FPdfLabel();
+            this.fPdfLabel103 = new FPdfLabel();
+            this.fPdfLabel101 = new FPdfLabel();
+            this.pnlDetail = new FPdfPanel();
+            this.fPdfLabel122 = new FPdfLabel();
+            this.fPdfLabel123 = new FPdfLabel();
+            this.fPdfLabel124 = new FPdfLabel();
+            this.fPdfLabel125 = new FPdfLabel();
+            this.fPdfLabel126 = new FPdfLabel();
+            this.fPdfLabel127 = new FPdfLabel();
+            this.fPdfLabel128 = new FPdfLabel();
+            this.fPdfLabel129 = new FPdfLabel();
+            this.fPdfLabel130 = new FPdfLabel();
+            this.fPdfLabel131 = new FPdfLabel();
+            this.fPdfLabel98 = new FPdfLabel();
+            this.fPdfLabel99 = new FPdfLabel();
+            this.fPdfLabel100 = new FPdfLabel();
+            this.fPdfLabel104 = new FPdfLabel();
+            this.fPdfLabel105 = new FPdfLabel();
+            this.fPdfLabel106 = new FPdfLabel();
+            this.fPdfLabel108 = new FPdfLabel();
+            this.fPdfLabel110 = new FPdfLabel();
+            this.fPdfLabel115 = new FPdfLabel();
+            this.fPdfLabel116 = new FPdfLabel();
+            this.fPdfLabel85 = new FPdfLabel();
+            this.fPdfLabel86 = new FPdfLabel();
+            this.fPdfLabel87 = new FPdfLabel();
+            this.fPdfLabel88 = new FPdfLabel();
+            this.fPdfLabel89 = new FPdfLabel();
+            this.fPdfLabel90 = new FPdfLabel();
+            this.fPdfLabel91 = new FPdfLabel();
+            this.fPdfLabel92 = new FPdfLabel();
+            this.fPdfLabel93 = new FPdfLabel();
+            this.fPdfLabel94 = new FPdfLabel();
+            this.lblTTien10 = new FPdfLabel();
+            this.lblRowNumber1 = new FPdfLabel();
+            this.lblDG10 = new FPdfLabel();
+            this.lblSL10 = new FPdfLabel();
+            this.lblDVT10 = new FPdfLabel();
+            this.lblProductName10 = new FPdfLabel();
+            this.lblRowNumber10 = new FPdfLabel();
+            this.lblTTien9 = new FPdfLabel();
+            this.lblDG9 = new FPdfLabel();
+            this.lblSL9 = new FPdfLabel();
+            this.lblDVT9 = new FPdfLabel();
+            this.lblProductName9 = new FPdfLabel();
+            this.lblRowNumber9 = new FPdfLabel();
+            this.lblTTien8 = new FPdfLabel();
+            this.lblDG8 = new FPdfLabel();
+            this.lblSL8 = new FPdfLabel();
+            this.lblDVT8 = new FPdfLabel();
+            this.lblProductName8 = new FPdfLabel();
+            this.lblRowNumber8 = new FPdfLabel();
+            this.lblTTien7 = new FPdfLabel();
+            this.lblDG7 = new FPdfLabel();
+            this.lblSL7 = new FPdfLabel();
+            this.lblDVT7 = new FPdfLabel();
+            this.lblProductName7 = new FPdfLabel();
+            this.lblRowNumber7 = new FPdfLabel();
+            this.lblTTien6 = new FPdfLabel();
+            this.lblDG6 = new FPdfLabel();
+            this.lblSL6 = new FPdfLabel();
+            this.lblDVT6 = new FPdfLabel();
+            this.lblProductName6 = new FPdfLabel();
+            this.lblRowNumber6 = new FPdfLabel();
+            this.lblTTien5 = new FPdfLabel();
+            this.lblSL5 = new FPdfLabel();
+            this.lblDVT5 = new FPdfLabel();
+            this.lblRowNumber5 = new FPdfLabel();
+            this.lblTTien4 = new FPdfLabel();
+            this.lblDG4 = new FPdfLabel();
+            this.lblSL4 = new FPdfLabel();
+            this.lblDVT4 = new FPdfLabel();
+            this.lblProductName4 = new FPdfLabel();
+            this.lblRowNumber4 = new FPdfLabel();
+            this.lblTTien3 = new FPdfLabel();
+            this.lblDG3 = new FPdfLabel();
+            this.lblSL3 = new FPdfLabel();
+            this.lblDVT3 = new FPdfLabel();
+            this.lblRowNumber3 = new FPdfLabel();
+            this.lblTTien2 = new FPdfLabel();
+            this.lblDG2 = new FPdfLabel();
+            this.lblSL2 = new FPdfLabel();
+            this.lblDVT2 = new FPdfLabel();
+            this.lblProductName2 = new FPdfLabel();
+            this.lblRowNumber2 = new FPdfLabel();
+            this.lblTTien1 = new FPdfLabel();
+            this.lblDG1 = new FPdfLabel();
+            this.lblSL1 = new FPdfLabel();
+            this.lblDVT1 = new FPdfLabel();
+            this.lblProductName1 = new FPdfLabel();
+            this.lblProductName3 = new FPdfLabel();
+            this.lblDG5 = new FPdfLabel();
+            this.lblProductName5 = new FPdfLabel();
+            this.fPdfLabel39 = new FPdfLabel();
+            this.fPdfLabel40 = new FPdfLabel();
+            this.fPdfLabel34 = new FPdfLabel();
+            this.fPdfLabel35 = new FPdfLabel();
+            this.fPdfLabel36 = new FPdfLabel();
+            this.fPdfLabel37 = new FPdfLabel();
+            this.fPdfLabel38 = new FPdfLabel();
+            this.fPdfLabel33 = new FPdfLabel();
+            this.fPdfLabel32 = new FPdfLabel();
+            this.fPdfLabel31 = new FPdfLabel();
+            this.fPdfLabel30 = new FPdfLabel();
+            this.fPdfLabel29 = new FPdfLabel();
+            this.lblCusBankAccount = new FPdfLabel();
+            this.lblCusPayment = new FPdfLabel();
+            this.lblCusAddress = new FPdfLabel();
+            this.lblCusTaxcode = new FPdfLabel();
+            this.lblCusCompany = new FPdfLabel();
+            this.lblCusName = new FPdfLabel();
+            this.fPdfLabel22 = new FPdfLabel();
+            this.fPdfLabel21 = new FPdfLabel();
+            this.fPdfLabel20 = new FPdfLabel();
+            this.fPdfLabel19 = new FPdfLabel();
+            this.fPdfLabel18 = new FPdfLabel();
+            this.fPdfLabel17 = new FPdfLabel();
+            this.lblDateCreate = new FPdfLabel();
+            this.fPdfPanel1 = new FPdfPanel();
+            this.fPdfLabel28 = new FPdfLabel();
+            this.fPdfLabel27 = new FPdfLabel();
+            this.fPdfLabel26 = new FPdfLabel();
+            this.fPdfLabel25 = new FPdfLabel();
+            this.fPdfLabel10 = new FPdfLabel();
+            this.fPdfLabel6 = new FPdfLabel();
+            this.lblInvoiceCode = new FPdfLabel();
+            this.fPdfLabel14 = new FPdfLabel();
+            this.lblInvoiceSymbol = new FPdfLabel();
+            this.fPdfLabel12 = new FPdfLabel();
+            this.lblInvoiceTempate = new FPdfLabel();
+            this.fPdfLabel9 = new FPdfLabel();
+            this.lblInvoiceName = new FPdfLabel();
+            this.pictureBox1 = new PictureBox();
+            this.fPdfLabel7 = new FPdfLabel();
+            this.fPdfLabel5 = new FPdfLabel();
+            this.fPdfLabel4 = new FPdfLabel();
+            this.fPdfLabel3 = new FPdfLabel();
+            this.lblMasothue = new FPdfLabel();
+            this.persontopapper = new FPdfLabel();
+            this.fPdfLabel143 = new FPdfLabel();
+            this.fPdfLabel148 = new FPdfLabel();
+            this.pnlMain.SuspendLayout();
+            this.pnlContents.SuspendLayout();
+            this.pnlSignature.SuspendLayout();
+            this.pnlDetail.SuspendLayout();
+            this.fPdfPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
+            base.SuspendLayout();
+            this.pnlMain.BackColor = Color.White;
+            this.pnlMain.Controls.Add(this.pnlContents);
+            this.pnlMain.Font = new Font("Arial", 10f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.pnlMain.Location = new Point(0, 0);
+            this.pnlMain.MaxRow = 1;
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.PageType = PageType.A4;
+            this.pnlMain.PnDetail = this.pnlContents;
+            this.pnlMain.Size = new Size(0x31f, 0x460);
+            this.pnlMain.TabIndex = 0;
+            this.pnlContents.BackColor = Color.White;
+            this.pnlContents.BackgroundImageLayout = ImageLayout.None;
+            this.pnlContents.BorderStyle = BorderStyle.FixedSingle;
+            this.pnlContents.Controls.Add(this.fPdfLabel74);
+            this.pnlContents.Controls.Add(this.fPdfLabel151);
+            this.pnlContents.Controls.Add(this.fPdfLabel150);
+            this.pnlContents.Controls.Add(this.fPdfLabel149);
+            this.pnlContents.Controls.Add(this.fPdfLabel147);
+            this.pnlContents.Controls.Add(this.fPdfLabel146);
+            this.pnlContents.Controls.Add(this.fPdfLabel120);
+            this.pnlContents.Controls.Add(this.fPdfLabel145);
+            this.pnlContents.Controls.Add(this.fPdfLabel144);
+            this.pnlContents.Controls.Add(this.fPdfLabel142);
+            this.pnlContents.Controls.Add(this.fPdfLabel141);
+            this.pnlContents.Controls.Add(this.fPdfLabel140);
+            this.pnlContents.Controls.Add(this.fPdfLabel139);
+            this.pnlContents.Controls.Add(this.fPdfLabel138);
+            this.pnlContents.Controls.Add(this.fPdfLabel137);
+            this.pnlContents.Controls.Add(this.fPdfLabel136);
+            this.pnlContents.Controls.Add(this.fPdfLabel135);
+            this.pnlContents.Controls.Add(this.fPdfLabel134);
+            this.pnlContents.Controls.Add(this.fPdfLabel107);
+            this.pnlContents.Controls.Add(this.fPdfLabel102);
+            this.pnlContents.Controls.Add(this.fPdfLabel77);
+            this.pnlContents.Controls.Add(this.fPdfLabel75);
+            this.pnlContents.Controls.Add(this.fPdfLabel70);
+            this.pnlContents.Controls.Add(this.fPdfLabel69);
+            this.pnlContents.Controls.Add(this.fPdfLabel2);
+            this.pnlContents.Controls.Add(this.fPdfLabel133);
+            this.pnlContents.Controls.Add(this.fPdfLabel132);
+            this.pnlContents.Controls.Add(this.fPdfLabel121);
+            this.pnlContents.Controls.Add(this.fPdfLabel117);
+            this.pnlContents.Controls.Add(this.fPdfLabel97);
+            this.pnlContents.Controls.Add(this.fPdfLabel96);
+            this.pnlContents.Controls.Add(this.fPdfLabel95);
+            this.pnlContents.Controls.Add(this.fPdfLabel83);
+            this.pnlContents.Controls.Add(this.fPdfLabel84);
+            this.pnlContents.Controls.Add(this.fPdfLabel82);
+            this.pnlContents.Controls.Add(this.fPdfLabel81);
+            this.pnlContents.Controls.Add(this.fPdfLabel80);
+            this.pnlContents.Controls.Add(this.fPdfLabel79);
+            this.pnlContents.Controls.Add(this.fPdfLabel76);
+            this.pnlContents.Controls.Add(this.fPdfLabel73);
+            this.pnlContents.Controls.Add(this.fPdfLabel71);
+            this.pnlContents.Controls.Add(this.fPdfLabel68);
+            this.pnlContents.Controls.Add(this.fPdfLabel67);
+            this.pnlContents.Controls.Add(this.fPdfLabel66);
+            this.pnlContents.Controls.Add(this.fPdfLabel65);
+            this.pnlContents.Controls.Add(this.fPdfLabel64);
+            this.pnlContents.Controls.Add(this.fPdfLabel63);
+            this.pnlContents.Controls.Add(this.fPdfLabel62);
+            this.pnlContents.Controls.Add(this.fPdfLabel61);
+            this.pnlContents.Controls.Add(this.fPdfLabel60);
+            this.pnlContents.Controls.Add(this.fPdfLabel59);
+            this.pnlContents.Controls.Add(this.fPdfLabel58);
+            this.pnlContents.Controls.Add(this.fPdfLabel57);
+            this.pnlContents.Controls.Add(this.fPdfLabel56);
+            this.pnlContents.Controls.Add(this.fPdfLabel55);
+            this.pnlContents.Controls.Add(this.fPdfLabel54);
+            this.pnlContents.Controls.Add(this.fPdfLabel53);
+            this.pnlContents.Controls.Add(this.fPdfLabel49);
+            this.pnlContents.Controls.Add(this.fPdfLabel50);
+            this.pnlContents.Controls.Add(this.fPdfLabel51);
+            this.pnlContents.Controls.Add(this.fPdfLabel52);
+            this.pnlContents.Controls.Add(this.fPdfLabel48);
+            this.pnlContents.Controls.Add(this.fPdfLabel47);
+            this.pnlContents.Controls.Add(this.fPdfLabel45);
+            this.pnlContents.Controls.Add(this.fPdfLabel46);
+            this.pnlContents.Controls.Add(this.fPdfLabel43);
+            this.pnlContents.Controls.Add(this.fPdfLabel44);
+            this.pnlContents.Controls.Add(this.fPdfLabel42);
+            this.pnlContents.Controls.Add(this.fPdfLabel41);
+            this.pnlContents.Controls.Add(this.fPdfLabel24);
+            this.pnlContents.Controls.Add(this.fPdfLabel23);
+            this.pnlContents.Controls.Add(this.fPdfLabel15);
+            this.pnlContents.Controls.Add(this.fPdfLabel11);
+            this.pnlContents.Controls.Add(this.pnlSignatureBuyer);
+            this.pnlContents.Controls.Add(this.fPdfLabel16);
+            this.pnlContents.Controls.Add(this.lblCompanyFax);
+            this.pnlContents.Controls.Add(this.fPdfLabel13);
+            this.pnlContents.Controls.Add(this.lblCompanyName);
+            this.pnlContents.Controls.Add(this.fPdfLabel8);
+            this.pnlContents.Controls.Add(this.fPdfLabel1);
+            this.pnlContents.Controls.Add(this.dateToPapper);
+            this.pnlContents.Controls.Add(this.pnlSignature);
+            this.pnlContents.Controls.Add(this.lblToPaperTitle);
+            this.pnlContents.Controls.Add(this.lblSellerTaxCode);
+            this.pnlContents.Controls.Add(this.lblCompanyBankAccount);
+            this.pnlContents.Controls.Add(this.lblCompanyPhone);
+            this.pnlContents.Controls.Add(this.lblSellerAddress);
+            this.pnlContents.Controls.Add(this.fPdfLabel119);
+            this.pnlContents.Controls.Add(this.fPdfLabel118);
+            this.pnlContents.Controls.Add(this.fPdfLabel114);
+            this.pnlContents.Controls.Add(this.fPdfLabel113);
+            this.pnlContents.Controls.Add(this.fPdfLabel112);
+            this.pnlContents.Controls.Add(this.fPdfLabel111);
+            this.pnlContents.Controls.Add(this.lblAmountinwords);
+            this.pnlContents.Controls.Add(this.fPdfLabel109);
+            this.pnlContents.Controls.Add(this.lblAmount);
+            this.pnlContents.Controls.Add(this.lblTotal);
+            this.pnlContents.Controls.Add(this.fPdfLabel103);
+            this.pnlContents.Controls.Add(this.fPdfLabel101);
+            this.pnlContents.Controls.Add(this.pnlDetail);
+            this.pnlContents.Controls.Add(this.fPdfLabel39);
+            this.pnlContents.Controls.Add(this.fPdfLabel40);
+            this.pnlContents.Controls.Add(this.fPdfLabel34);
+            this.pnlContents.Controls.Add(this.fPdfLabel35);
+            this.pnlContents.Controls.Add(this.fPdfLabel36);
+            this.pnlContents.Controls.Add(this.fPdfLabel37);
+            this.pnlContents.Controls.Add(this.fPdfLabel38);
+            this.pnlContents.Controls.Add(this.fPdfLabel33);
+            this.pnlContents.Controls.Add(this.fPdfLabel32);
+            this.pnlContents.Controls.Add(this.fPdfLabel31);
+            this.pnlContents.Controls.Add(this.fPdfLabel30);
+            this.pnlContents.Controls.Add(this.fPdfLabel29);
+            this.pnlContents.Controls.Add(this.lblCusBankAccount);
+            this.pnlContents.Controls.Add(this.lblCusPayment);
+            this.pnlContents.Controls.Add(this.lblCusAddress);
+            this.pnlContents.Controls.Add(this.lblCusTaxcode);
+            this.pnlContents.Controls.Add(this.lblCusCompany);
+            this.pnlContents.Controls.Add(this.lblCusName);
+            this.pnlContents.Controls.Add(this.fPdfLabel22);
+            this.pnlContents.Controls.Add(this.fPdfLabel21);
+            this.pnlContents.Controls.Add(this.fPdfLabel20);
+            this.pnlContents.Controls.Add(this.fPdfLabel19);
+            this.pnlContents.Controls.Add(this.fPdfLabel18);
+            this.pnlContents.Controls.Add(this.fPdfLabel17);
+            this.pnlContents.Controls.Add(this.lblDateCreate);
+            this.pnlContents.Controls.Add(this.fPdfPanel1);
+            this.pnlContents.Controls.Add(this.lblInvoiceName);
+            this.pnlContents.Controls.Add(this.pictureBox1);
+            this.pnlContents.Controls.Add(this.fPdfLabel7);
+            this.pnlContents.Controls.Add(this.fPdfLabel5);
+            this.pnlContents.Controls.Add(this.fPdfLabel4);
+            this.pnlContents.Controls.Add(this.fPdfLabel3);
+            this.pnlContents.Controls.Add(this.lblMasothue);
+            this.pnlContents.Controls.Add(this.persontopapper);
+            this.pnlContents.Controls.Add(this.fPdfLabel143);
+            this.pnlContents.Controls.Add(this.fPdfLabel148);
+            this.pnlContents.Location = new Point(20, 30);
+            this.pnlContents.MaxRow = 1;
+            this.pnlContents.Name = "pnlContents";
+            this.pnlContents.PageType = PageType.A4;
+            this.pnlContents.PnDetail = null;
+            this.pnlContents.Size = new Size(0x2f3, 0x418);
+            this.pnlContents.TabIndex = 0;
+            this.fPdfLabel74.BackColor = Color.Transparent;
+            this.fPdfLabel74.ColumnName = "amount";
+            this.fPdfLabel74.DBValue = "";
+            this.fPdfLabel74.Font = new Font("Times New Roman", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.fPdfLabel74.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "invoiceamount", TableRow = 0 };
+            this.fPdfLabel74.IsShowLineBottom = true;
+            this.fPdfLabel74.IsShowLineLeft = false;
+            this.fPdfLabel74.IsShowLineRight = true;
+            this.fPdfLabel74.IsShowLineTop = false;
+            this.fPdfLabel74.LineColor = Color.Black;
+            this.fPdfLabel74.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel74.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel74.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel74.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel74.Location = new Point(580, 0x2bd);
+            this.fPdfLabel74.MultiLine = false;
+            this.fPdfLabel74.Name = "fPdfLabel74";
+            this.fPdfLabel74.Size = new Size(0xaf, 0x16);
+            this.fPdfLabel74.TabIndex = 0xd1;
+            this.fPdfLabel74.TextAlign = ContentAlignment.MiddleRight;
+            this.fPdfLabel151.BackColor = Color.Transparent;
+            this.fPdfLabel151.ColumnName = "";
+            this.fPdfLabel151.DBValue = "tity)";
+            this.fPdfLabel151.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel151.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel151.IsShowLineBottom = false;
+            this.fPdfLabel151.IsShowLineLeft = false;
+            this.fPdfLabel151.IsShowLineRight = true;
+            this.fPdfLabel151.IsShowLineTop = false;
+            this.fPdfLabel151.LineColor = Color.Black;
+            this.fPdfLabel151.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel151.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel151.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel151.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel151.Location = new Point(330, 0x19c);
+            this.fPdfLabel151.MultiLine = false;
+            this.fPdfLabel151.Name = "fPdfLabel151";
+            this.fPdfLabel151.Size = new Size(0x2d, 15);
+            this.fPdfLabel151.TabIndex = 0xd0;
+            this.fPdfLabel151.Text = "tity)";
+            this.fPdfLabel151.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel150.BackColor = Color.Transparent;
+            this.fPdfLabel150.ColumnName = "";
+            this.fPdfLabel150.DBValue = "";
+            this.fPdfLabel150.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel150.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel150.IsShowLineBottom = false;
+            this.fPdfLabel150.IsShowLineLeft = false;
+            this.fPdfLabel150.IsShowLineRight = true;
+            this.fPdfLabel150.IsShowLineTop = false;
+            this.fPdfLabel150.LineColor = Color.Black;
+            this.fPdfLabel150.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel150.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel150.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel150.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel150.Location = new Point(0x29d, 0x19c);
+            this.fPdfLabel150.MultiLine = false;
+            this.fPdfLabel150.Name = "fPdfLabel150";
+            this.fPdfLabel150.Size = new Size(90, 0x19);
+            this.fPdfLabel150.TabIndex = 0xcf;
+            this.fPdfLabel150.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel149.BackColor = Color.Transparent;
+            this.fPdfLabel149.ColumnName = "";
+            this.fPdfLabel149.DBValue = "";
+            this.fPdfLabel149.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel149.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel149.IsShowLineBottom = false;
+            this.fPdfLabel149.IsShowLineLeft = false;
+            this.fPdfLabel149.IsShowLineRight = true;
+            this.fPdfLabel149.IsShowLineTop = false;
+            this.fPdfLabel149.LineColor = Color.Black;
+            this.fPdfLabel149.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel149.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel149.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel149.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel149.Location = new Point(580, 0x1a2);
+            this.fPdfLabel149.MultiLine = false;
+            this.fPdfLabel149.Name = "fPdfLabel149";
+            this.fPdfLabel149.Size = new Size(0x55, 0x13);
+            this.fPdfLabel149.TabIndex = 0xce;
+            this.fPdfLabel149.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel147.BackColor = Color.Transparent;
+            this.fPdfLabel147.ColumnName = "";
+            this.fPdfLabel147.DBValue = "";
+            this.fPdfLabel147.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel147.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel147.IsShowLineBottom = false;
+            this.fPdfLabel147.IsShowLineLeft = false;
+            this.fPdfLabel147.IsShowLineRight = true;
+            this.fPdfLabel147.IsShowLineTop = true;
+            this.fPdfLabel147.LineColor = Color.Black;
+            this.fPdfLabel147.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel147.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel147.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel147.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel147.Location = new Point(0x29d, 0x167);
+            this.fPdfLabel147.MultiLine = false;
+            this.fPdfLabel147.Name = "fPdfLabel147";
+            this.fPdfLabel147.Size = new Size(90, 0x1b);
+            this.fPdfLabel147.TabIndex = 0xcc;
+            this.fPdfLabel147.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel146.BackColor = Color.Transparent;
+            this.fPdfLabel146.ColumnName = "";
+            this.fPdfLabel146.DBValue = "";
+            this.fPdfLabel146.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel146.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel146.IsShowLineBottom = false;
+            this.fPdfLabel146.IsShowLineLeft = false;
+            this.fPdfLabel146.IsShowLineRight = true;
+            this.fPdfLabel146.IsShowLineTop = true;
+            this.fPdfLabel146.LineColor = Color.Black;
+            this.fPdfLabel146.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel146.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel146.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel146.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel146.Location = new Point(580, 0x167);
+            this.fPdfLabel146.MultiLine = false;
+            this.fPdfLabel146.Name = "fPdfLabel146";
+            this.fPdfLabel146.Size = new Size(0x55, 0x12);
+            this.fPdfLabel146.TabIndex = 0xcb;
+            this.fPdfLabel146.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel120.BackColor = Color.Transparent;
+            this.fPdfLabel120.ColumnName = "";
+            this.fPdfLabel120.DBValue = "(Amount)";
+            this.fPdfLabel120.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel120.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel120.IsShowLineBottom = false;
+            this.fPdfLabel120.IsShowLineLeft = false;
+            this.fPdfLabel120.IsShowLineRight = true;
+            this.fPdfLabel120.IsShowLineTop = false;
+            this.fPdfLabel120.LineColor = Color.Black;
+            this.fPdfLabel120.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel120.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel120.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel120.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel120.Location = new Point(0x29d, 0x18d);
+            this.fPdfLabel120.MultiLine = false;
+            this.fPdfLabel120.Name = "fPdfLabel120";
+            this.fPdfLabel120.Size = new Size(90, 15);
+            this.fPdfLabel120.TabIndex = 0xca;
+            this.fPdfLabel120.Text = "(Amount)";
+            this.fPdfLabel120.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel145.BackColor = Color.Transparent;
+            this.fPdfLabel145.ColumnName = "";
+            this.fPdfLabel145.DBValue = "GTGT";
+            this.fPdfLabel145.Font = new Font("Times New Roman", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.fPdfLabel145.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel145.IsShowLineBottom = false;
+            this.fPdfLabel145.IsShowLineLeft = false;
+            this.fPdfLabel145.IsShowLineRight = true;
+            this.fPdfLabel145.IsShowLineTop = false;
+            this.fPdfLabel145.LineColor = Color.Black;
+            this.fPdfLabel145.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel145.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel145.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel145.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel145.Location = new Point(580, 0x184);
+            this.fPdfLabel145.MultiLine = false;
+            this.fPdfLabel145.Name = "fPdfLabel145";
+            this.fPdfLabel145.Size = new Size(0x55, 15);
+            this.fPdfLabel145.TabIndex = 0xc9;
+            this.fPdfLabel145.Text = "GTGT";
+            this.fPdfLabel145.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel144.BackColor = Color.Transparent;
+            this.fPdfLabel144.ColumnName = "";
+            this.fPdfLabel144.DBValue = "";
+            this.fPdfLabel144.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel144.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel144.IsShowLineBottom = false;
+            this.fPdfLabel144.IsShowLineLeft = false;
+            this.fPdfLabel144.IsShowLineRight = true;
+            this.fPdfLabel144.IsShowLineTop = true;
+            this.fPdfLabel144.LineColor = Color.Black;
+            this.fPdfLabel144.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel144.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel144.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel144.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel144.Location = new Point(0x177, 0x167);
+            this.fPdfLabel144.MultiLine = false;
+            this.fPdfLabel144.Name = "fPdfLabel144";
+            this.fPdfLabel144.Size = new Size(80, 0x16);
+            this.fPdfLabel144.TabIndex = 200;
+            this.fPdfLabel144.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel142.BackColor = Color.Transparent;
+            this.fPdfLabel142.ColumnName = "";
+            this.fPdfLabel142.DBValue = "";
+            this.fPdfLabel142.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel142.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel142.IsShowLineBottom = false;
+            this.fPdfLabel142.IsShowLineLeft = false;
+            this.fPdfLabel142.IsShowLineRight = true;
+            this.fPdfLabel142.IsShowLineTop = true;
+            this.fPdfLabel142.LineColor = Color.Black;
+            this.fPdfLabel142.LineStyleBottom = DashStyle.Solid;
+            this.fPdfLabel142.LineStyleLeft = DashStyle.Solid;
+            this.fPdfLabel142.LineStyleRight = DashStyle.Solid;
+            this.fPdfLabel142.LineStyleTop = DashStyle.Solid;
+            this.fPdfLabel142.Location = new Point(0x11d, 0x167);
+            this.fPdfLabel142.MultiLine = false;
+            this.fPdfLabel142.Name = "fPdfLabel142";
+            this.fPdfLabel142.Size = new Size(0x2d, 0x12);
+            this.fPdfLabel142.TabIndex = 0xc6;
+            this.fPdfLabel142.TextAlign = ContentAlignment.MiddleCenter;
+            this.fPdfLabel141.BackColor = Color.Transparent;
+            this.fPdfLabel141.ColumnName = "";
+            this.fPdfLabel141.DBValue = "";
+            this.fPdfLabel141.Font = new Font("Times New Roman", 8f, FontStyle.Italic, GraphicsUnit.Point, 0);
+            this.fPdfLabel141.FPdfProperties = new FPdfProperties { Rotation = 0, TableColumn = "", TableRow = 0 };
+            this.fPdfLabel141.IsShowLineBottom = false;
+            this.fPdfLabel141.IsShowLineLeft = false;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
         }
     }
 }
-#pragma warning restore CS1591
