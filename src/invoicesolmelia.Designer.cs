@@ -1,233 +1,724 @@
-using System;
-using System.Windows.Forms;
-using System.Xml;
+using JALVIREX_Utils.PDF.PDFLib;
 
 namespace BelbeTix.Invoices
 {
-    public partial class invoicesolmelia : UserControl
+    public partial class invoicesolmelia : System.Windows.Forms.UserControl
     {
-        public bool ToXML(string xmlpath)
-        {
-            try
-            {
-                string name = "";
-
-                XmlDocument xmlDoc = new XmlDocument();
-                //write the xml file
-                XmlDeclaration xmldecl = xmlDoc.CreateXmlDeclaration("1.0", "UTF-8", "yes");
-
-                XmlElement root = xmlDoc.DocumentElement;
-                xmlDoc.InsertBefore(xmldecl, root);
-                //create root element "invoice"
-                XmlElement invoiceElement = xmlDoc.CreateElement("invoice");
-                xmlDoc.AppendChild(invoiceElement);
-
-                XmlElement invoiceDataElement = xmlDoc.CreateElement("invoiceData");
-                invoiceDataElement.SetAttribute("id", "data");
-                invoiceElement.AppendChild(invoiceDataElement);
-
-                XmlElement elementInvoiceType = xmlDoc.CreateElement("invoiceType");
-                elementInvoiceType.AppendChild(xmlDoc.CreateTextNode("01GTKT"));
-                invoiceDataElement.AppendChild(elementInvoiceType);
-                XmlElement elementTemplateCode = xmlDoc.CreateElement("templateCode");
-                elementTemplateCode.AppendChild(xmlDoc.CreateTextNode(lblInvoiceTempate.Text));
-                invoiceDataElement.AppendChild(elementTemplateCode);
-                XmlElement elementInvoiceSeries = xmlDoc.CreateElement("invoiceSeries");
-                elementInvoiceSeries.AppendChild(xmlDoc.CreateTextNode(lblInvoiceSymbol.Text));
-                invoiceDataElement.AppendChild(elementInvoiceSeries);
-                XmlElement elementInvoiceNumber = xmlDoc.CreateElement("invoiceNumber");
-                elementInvoiceNumber.AppendChild(xmlDoc.CreateTextNode(lblInvoiceCode.Text));
-                invoiceDataElement.AppendChild(elementInvoiceNumber);
-                XmlElement elementInvoiceName = xmlDoc.CreateElement("invoiceName");
-                elementInvoiceName.AppendChild(xmlDoc.CreateTextNode(lblInvoiceName.Text));
-                invoiceDataElement.AppendChild(elementInvoiceName);
-                XmlElement elementInvoiceIssuedDate = xmlDoc.CreateElement("invoiceIssuedDate");
-                elementInvoiceIssuedDate.AppendChild(xmlDoc.CreateTextNode(dateCreate.ToString("dd/MM/yyyy")));
-                invoiceDataElement.AppendChild(elementInvoiceIssuedDate);
-                XmlElement elementSeller = xmlDoc.CreateElement("seller");
-                invoiceDataElement.AppendChild(elementSeller);
-                XmlElement elementSellerLegalName = xmlDoc.CreateElement("sellerLegalName");
-                elementSellerLegalName.AppendChild(xmlDoc.CreateTextNode(lblCompanyName.Text));
-                elementSeller.AppendChild(elementSellerLegalName);
-                XmlElement elementSellerTaxCode = xmlDoc.CreateElement("sellerTaxCode");
-                elementSellerTaxCode.AppendChild(xmlDoc.CreateTextNode(lblSellerTaxCode.Text));
-                elementSeller.AppendChild(elementSellerTaxCode);
-                XmlElement elementSellerAddress = xmlDoc.CreateElement("sellerAddress");
-                elementSellerAddress.AppendChild(xmlDoc.CreateTextNode(lblSellerAddress.Text));
-                elementSeller.AppendChild(elementSellerAddress);
-                XmlElement elementSerllerTel = xmlDoc.CreateElement("sellerTel");
-                elementSerllerTel.AppendChild(xmlDoc.CreateTextNode(lblCompanyPhone.Text));
-                elementSeller.AppendChild(elementSerllerTel);
-                XmlElement elementSellerFax = xmlDoc.CreateElement("sellerFax");
-                elementSellerFax.AppendChild(xmlDoc.CreateTextNode(lblCompanyFax.Text));
-                elementSeller.AppendChild(elementSellerFax);
-                XmlElement elementSellerWebsite = xmlDoc.CreateElement("sellerWebsite");
-                elementSellerWebsite.AppendChild(xmlDoc.CreateTextNode(lblCompanyWebsite.Text));
-                elementSeller.AppendChild(elementSellerWebsite);
-                XmlElement elementSellerEmail = xmlDoc.CreateElement("sellerEmail");
-                elementSellerEmail.AppendChild(xmlDoc.CreateTextNode(lblCompanyEmail.Text));
-                elementSeller.AppendChild(elementSellerEmail);
-                XmlElement elementSellerBankAccount = xmlDoc.CreateElement("sellerBankAccount");
-                elementSellerBankAccount.AppendChild(xmlDoc.CreateTextNode(lblCompanyBankAccount.Text));
-                elementSeller.AppendChild(elementSellerBankAccount);
-                XmlElement elementBuyer = xmlDoc.CreateElement("buyer");
-                invoiceDataElement.AppendChild(elementBuyer);
-                XmlElement elementBuyerName = xmlDoc.CreateElement("buyerName");
-                elementBuyerName.AppendChild(xmlDoc.CreateTextNode(lblCusName.Text));
-                elementBuyer.AppendChild(elementBuyerName);
-                name =lblCusCompany.Text;
-                XmlElement elementBuyerCompanyName = xmlDoc.CreateElement("buyerCompanyName");
-                elementBuyerCompanyName.AppendChild(xmlDoc.CreateTextNode(name));
-                elementBuyer.AppendChild(elementBuyerCompanyName);
-                XmlElement elementBuyerCompanyName2 = xmlDoc.CreateElement("buyerCompanyName2");
-                elementBuyerCompanyName2.AppendChild(xmlDoc.CreateTextNode(lblCusCompany2.Text));
-                elementBuyer.AppendChild(elementBuyerCompanyName2);
-                XmlElement elementBuyerCompanyTaxCode = xmlDoc.CreateElement("buyerCompanyTaxCode");
-                elementBuyerCompanyTaxCode.AppendChild(xmlDoc.CreateTextNode(lblCusTaxcode.Text));
-                elementBuyer.AppendChild(elementBuyerCompanyTaxCode);
-                name = lblCusAddress.Text;
-                XmlElement elementBuyerCompanyAddressLine1 = xmlDoc.CreateElement("buyerCompanyAddressLine1");
-                elementBuyerCompanyAddressLine1.AppendChild(xmlDoc.CreateTextNode(name));
-                elementBuyer.AppendChild(elementBuyerCompanyAddressLine1);
-                XmlElement elementBuyerCompanyAddressLine2 = xmlDoc.CreateElement("buyerCompanyAddressLine2");
-                elementBuyerCompanyAddressLine2.AppendChild(xmlDoc.CreateTextNode(lblCusAddress2.Text));
-                elementBuyer.AppendChild(elementBuyerCompanyAddressLine2);
-                XmlElement elementBuyerPaymentMethod = xmlDoc.CreateElement("buyerPaymentMethod");
-                elementBuyerPaymentMethod.AppendChild(xmlDoc.CreateTextNode(lblCusPayment.Text));
-                elementBuyer.AppendChild(elementBuyerPaymentMethod);
-                XmlElement elementBuyerBankAccount = xmlDoc.CreateElement("buyerBankAccount");
-                elementBuyerBankAccount.AppendChild(xmlDoc.CreateTextNode(lblCusBankAccount.Text));
-                elementBuyer.AppendChild(elementBuyerBankAccount);
-                XmlElement elementItems = xmlDoc.CreateElement("items"); 
-                invoiceDataElement.AppendChild(elementItems);
-                string[] sNodes = { "lineNumber", "itemName", "itemUnit","itemQuantity", "itemPrice", "itemAmount" }; 
-                JALVIREX_Utils.PDF.PDFControl.FPdfLabel[][] items = 
-                {
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber1,lblProductName1,lblDVT1, lblSL1, lblDG1, lblTTien1 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber2,lblProductName2,lblDVT2, lblSL2, lblDG2, lblTTien2 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber3,lblProductName3,lblDVT3, lblSL3, lblDG3, lblTTien3 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber4,lblProductName4,lblDVT4, lblSL4, lblDG4, lblTTien4 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber5,lblProductName5,lblDVT5, lblSL5, lblDG5, lblTTien5 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber6,lblProductName6,lblDVT6, lblSL6, lblDG6, lblTTien6 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber7,lblProductName7,lblDVT7, lblSL7, lblDG7, lblTTien7 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber8,lblProductName8,lblDVT8, lblSL8, lblDG8, lblTTien8 },
-                    new JALVIREX_Utils.PDF.PDFControl.FPdfLabel[]{lblRowNumber9,lblProductName9,lblDVT9, lblSL9, lblDG9, lblTTien9 }
-                };
-                for (int i = 0; i < items.Length; i++)
-                {
-                    if (items[i][0].Text != "")
-                    {
-                        XmlElement elementItem = xmlDoc.CreateElement("item");
-                        elementItems.AppendChild(elementItem);
-                        for (int m = 0; m < items[i].Length; m++)
-                        {
-                            XmlElement elementItemvalue = xmlDoc.CreateElement(sNodes[m]);
-                            if (m > 2)
-                                elementItemvalue.AppendChild(xmlDoc.CreateTextNode(items[i][m].Text.Replace(",", "")));
-                            else
-                                elementItemvalue.AppendChild(xmlDoc.CreateTextNode(items[i][m].Text));
-                            elementItem.AppendChild(elementItemvalue);
-
-                        }
-                    }
-                }
-                XmlElement elementPayments = xmlDoc.CreateElement("payments");
-                invoiceDataElement.AppendChild(elementPayments);
-                XmlElement elementPaymentMethodName = xmlDoc.CreateElement("paymentMethodName");
-                elementPaymentMethodName.AppendChild(xmlDoc.CreateTextNode(lblCusPayment.Text));
-                elementPayments.AppendChild(elementPaymentMethodName);
-                XmlElement elementTotalAmountWithoutVAT = xmlDoc.CreateElement("totalAmountWithoutVAT");
-                elementTotalAmountWithoutVAT.AppendChild(xmlDoc.CreateTextNode(lblTotal.Text.Replace(",", "")));
-                invoiceDataElement.AppendChild(elementTotalAmountWithoutVAT);
-                XmlElement elementTaxRate = xmlDoc.CreateElement("taxRate");
-                elementTaxRate.AppendChild(xmlDoc.CreateTextNode(lblTaxRate.Text.Replace(",", "")));
-                invoiceDataElement.AppendChild(elementTaxRate);
-                XmlElement elementTotalVATAmount = xmlDoc.CreateElement("totalVATAmount");
-                elementTotalVATAmount.AppendChild(xmlDoc.CreateTextNode(lblTax.Text.Replace(",", "")));
-                invoiceDataElement.AppendChild(elementTotalVATAmount);
-                XmlElement elementTotalAmountWithVAT = xmlDoc.CreateElement("totalAmountWithVAT");
-                elementTotalAmountWithVAT.AppendChild(xmlDoc.CreateTextNode(lblAmount.Text.Replace(",", "")));
-                invoiceDataElement.AppendChild(elementTotalAmountWithVAT);
-                XmlElement elementTotalAmountWithVATInWordsLine1 = xmlDoc.CreateElement("totalAmountWithVATInWordsLine1");
-                elementTotalAmountWithVATInWordsLine1.AppendChild(xmlDoc.CreateTextNode(lblAmountinwords.Text));
-                invoiceDataElement.AppendChild(elementTotalAmountWithVATInWordsLine1);
-                XmlElement elementTotalAmountWithVATInWordsLine2 = xmlDoc.CreateElement("totalAmountWithVATInWordsLine2");
-                elementTotalAmountWithVATInWordsLine2.AppendChild(xmlDoc.CreateTextNode(lblAmountinwords2.Text));
-                invoiceDataElement.AppendChild(elementTotalAmountWithVATInWordsLine2);
-                xmlDoc.Save(xmlpath);
-                return System.IO.File.Exists(xmlpath);
-            }
-            catch (Exception)
-            {
-            }
-            return false;
-        }
-
-        public void FillHeader(System.Data.DataTable dtheader)
-        {
-            try
-            {
-                System.Data.DataRow row = dtheader.Rows[0];
-                string s = row["invoiceIssuedDate"].ToString();
-                string[] results = s.Split('/');
-
-                string signBy = row["sellersignedname"].ToString();
-                lblSignBy.Text = "Được ký bởi: " + signBy;
-                if (results.Length > 2)
-                {
-                    fPdfLabel92.Text = results[0];
-                    fPdfLabel93.Text = results[1];
-                    fPdfLabel94.Text = results[2];
-                    if (signBy != "")
-                        lblSignDate.Text = "Ngày ký: Ngày " + results[0] + " tháng " + results[1] + " năm " + results[2];
-                }
-                lblInvoiceTempate.Text = row["templateCode"].ToString();
-                lblInvoiceSymbol.Text = row["invoiceSeries"].ToString();
-                lblInvoiceCode.Text = row["invoiceNumber"].ToString();
-                lblCompanyPhone.Text = row["sellerTel"].ToString();
-                lblCompanyFax.Text = row["sellerFax"].ToString();
-                lblCompanyWebsite.Text = row["sellerWebsite"].ToString();
-                lblCompanyEmail.Text = row["sellerEmail"].ToString();
-                lblCompanyBankAccount.Text = row["sellerBankAccount"].ToString();
-                lblCusName.Text = row["buyerName"].ToString();
-                lblCusCompany.Text = row["buyerCompanyName"].ToString();
-                lblCusCompany2.Text = row["buyerCompanyName2"].ToString();
-                lblCusTaxcode.Text = row["buyerCompanyTaxCode"].ToString();
-                lblCusPayment.Text = row["buyerPaymentMethod"].ToString();
-                lblCusAddress.Text = row["buyerCompanyAddressLine1"].ToString();
-                lblCusAddress2.Text = row["buyerCompanyAddressLine2"].ToString();
-                lblCusBankAccount.Text = row["buyerBankAccount"].ToString();
-                lblTaxRate.Text = row["taxRate"].ToString();
-                lblTotal.Text = row["totalAmountWithoutVAT"].ToString();
-                lblTax.Text = row["totalVATAmount"].ToString();
-                lblAmount.Text = row["totalAmountWithVAT"].ToString();
-                lblAmountinwords.Text = row["totalAmountWithVATInWordsLine1"].ToString();
-                lblAmountinwords2.Text = row["totalAmountWithVATInWordsLine2"].ToString();
-
-            }
-            catch (Exception)
-            {
-
-            }
-        }
-
-        private void lblSignBy_Click(object sender, EventArgs e)
-        {
-            if (XML_FILE_NAME != "")
-                JALVIREX_Utils.PDF.PDFLib.DigitalSignature.ShowCertificate(XML_FILE_NAME, lblSellerTaxCode.Text.Replace(" ", ""));
-        }
+        #region Component Designer generated code
 
         /// <summary> 
-        /// Clean up any resources being used.
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
         /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
+        private void InitializeComponent()
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties1 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties2 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties3 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties4 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties5 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties6 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties7 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties8 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties9 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties10 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties11 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties12 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            JALVIREX_Utils.PDF.PDFControl.FPdfProperties fPdfProperties13 = new JALVIREX_Utils.PDF.PDFControl.FPdfProperties();
+            this.pnlMain = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.pnlContents = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblCusAddress2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusCompany2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyEmail = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyWebsite = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyBankAccount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusBankAccount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusAddress = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusCompany = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusTaxcode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel95 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel94 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel93 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel92 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel91 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel90 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel89 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel88 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel55 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel87 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel86 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel85 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel84 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel83 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel82 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel81 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel80 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel79 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel78 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel77 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel72 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel71 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel70 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel69 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblAmountinwords2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel67 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfPanel4 = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.fPdfLabel75 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel66 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblAmount = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel103 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfPanel3 = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.fPdfLabel74 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel73 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel107 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel102 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel65 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTax = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel64 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTaxRate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfPanel2 = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.fPdfLabel76 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel63 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel101 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTotal = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel59 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel60 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel61 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel62 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel58 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel57 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel56 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel54 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel47 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblToPaperTitle = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDateCreate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel46 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfPanel1 = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.fPdfLabel53 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceTempate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel50 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel49 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel48 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceCode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel14 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblInvoiceSymbol = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel12 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel52 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel51 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel45 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel44 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel43 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel42 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel41 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel28 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel27 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel26 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel25 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel11 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel16 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyFax = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel13 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyName = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.dateToPapper = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlSignature = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblSignDate = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSignBy = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSellerTaxCode = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCompanyPhone = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSellerAddress = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel119 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel118 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel114 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel113 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel112 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel111 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblAmountinwords = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel109 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlDetail = new JALVIREX_Utils.PDF.PDFControl.FPdfPanel();
+            this.lblDVT1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber9 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber8 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber6 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDVT2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblRowNumber2 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblTTien1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblDG1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblSL1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblProductName1 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel39 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel40 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel34 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel35 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel36 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel37 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel38 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel33 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel32 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel31 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel30 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel29 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblCusPayment = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel22 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel21 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel20 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel19 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel18 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel17 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.fPdfLabel7 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel5 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel4 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.fPdfLabel3 = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.lblMasothue = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.persontopapper = new JALVIREX_Utils.PDF.PDFControl.FPdfLabel();
+            this.pnlMain.SuspendLayout();
+            this.pnlContents.SuspendLayout();
+            this.fPdfPanel4.SuspendLayout();
+            this.fPdfPanel3.SuspendLayout();
+            this.fPdfPanel2.SuspendLayout();
+            this.fPdfPanel1.SuspendLayout();
+            this.pnlSignature.SuspendLayout();
+            this.pnlDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.BackColor = System.Drawing.Color.White;
+            this.pnlMain.Controls.Add(this.pnlContents);
+            this.pnlMain.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pnlMain.Location = new System.Drawing.Point(0, 0);
+            this.pnlMain.MaxRow = 1;
+            this.pnlMain.Name = "pnlMain";
+            this.pnlMain.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4Hor;
+            this.pnlMain.PnDetail = this.pnlContents;
+            this.pnlMain.Size = new System.Drawing.Size(820, 1120);
+            this.pnlMain.TabIndex = 0;
+            // 
+            // pnlContents
+            // 
+            this.pnlContents.BackColor = System.Drawing.Color.White;
+            this.pnlContents.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pnlContents.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlContents.Controls.Add(this.lblCusAddress2);
+            this.pnlContents.Controls.Add(this.lblCusCompany2);
+            this.pnlContents.Controls.Add(this.lblCompanyEmail);
+            this.pnlContents.Controls.Add(this.lblCompanyWebsite);
+            this.pnlContents.Controls.Add(this.lblCompanyBankAccount);
+            this.pnlContents.Controls.Add(this.lblCusBankAccount);
+            this.pnlContents.Controls.Add(this.lblCusAddress);
+            this.pnlContents.Controls.Add(this.lblCusCompany);
+            this.pnlContents.Controls.Add(this.lblCusName);
+            this.pnlContents.Controls.Add(this.lblCusTaxcode);
+            this.pnlContents.Controls.Add(this.fPdfLabel95);
+            this.pnlContents.Controls.Add(this.fPdfLabel94);
+            this.pnlContents.Controls.Add(this.fPdfLabel93);
+            this.pnlContents.Controls.Add(this.fPdfLabel92);
+            this.pnlContents.Controls.Add(this.fPdfLabel91);
+            this.pnlContents.Controls.Add(this.fPdfLabel90);
+            this.pnlContents.Controls.Add(this.fPdfLabel89);
+            this.pnlContents.Controls.Add(this.fPdfLabel88);
+            this.pnlContents.Controls.Add(this.fPdfLabel55);
+            this.pnlContents.Controls.Add(this.fPdfLabel87);
+            this.pnlContents.Controls.Add(this.fPdfLabel86);
+            this.pnlContents.Controls.Add(this.fPdfLabel85);
+            this.pnlContents.Controls.Add(this.fPdfLabel84);
+            this.pnlContents.Controls.Add(this.fPdfLabel83);
+            this.pnlContents.Controls.Add(this.fPdfLabel82);
+            this.pnlContents.Controls.Add(this.fPdfLabel81);
+            this.pnlContents.Controls.Add(this.fPdfLabel80);
+            this.pnlContents.Controls.Add(this.fPdfLabel79);
+            this.pnlContents.Controls.Add(this.fPdfLabel78);
+            this.pnlContents.Controls.Add(this.fPdfLabel77);
+            this.pnlContents.Controls.Add(this.fPdfLabel72);
+            this.pnlContents.Controls.Add(this.fPdfLabel71);
+            this.pnlContents.Controls.Add(this.fPdfLabel70);
+            this.pnlContents.Controls.Add(this.fPdfLabel69);
+            this.pnlContents.Controls.Add(this.lblAmountinwords2);
+            this.pnlContents.Controls.Add(this.fPdfLabel67);
+            this.pnlContents.Controls.Add(this.fPdfPanel4);
+            this.pnlContents.Controls.Add(this.fPdfPanel3);
+            this.pnlContents.Controls.Add(this.fPdfPanel2);
+            this.pnlContents.Controls.Add(this.fPdfLabel59);
+            this.pnlContents.Controls.Add(this.fPdfLabel60);
+            this.pnlContents.Controls.Add(this.fPdfLabel61);
+            this.pnlContents.Controls.Add(this.fPdfLabel62);
+            this.pnlContents.Controls.Add(this.fPdfLabel58);
+            this.pnlContents.Controls.Add(this.fPdfLabel57);
+            this.pnlContents.Controls.Add(this.fPdfLabel56);
+            this.pnlContents.Controls.Add(this.fPdfLabel54);
+            this.pnlContents.Controls.Add(this.fPdfLabel47);
+            this.pnlContents.Controls.Add(this.lblToPaperTitle);
+            this.pnlContents.Controls.Add(this.lblDateCreate);
+            this.pnlContents.Controls.Add(this.fPdfLabel46);
+            this.pnlContents.Controls.Add(this.lblInvoiceName);
+            this.pnlContents.Controls.Add(this.fPdfPanel1);
+            this.pnlContents.Controls.Add(this.fPdfLabel45);
+            this.pnlContents.Controls.Add(this.fPdfLabel44);
+            this.pnlContents.Controls.Add(this.fPdfLabel43);
+            this.pnlContents.Controls.Add(this.fPdfLabel42);
+            this.pnlContents.Controls.Add(this.fPdfLabel41);
+            this.pnlContents.Controls.Add(this.fPdfLabel28);
+            this.pnlContents.Controls.Add(this.fPdfLabel27);
+            this.pnlContents.Controls.Add(this.fPdfLabel26);
+            this.pnlContents.Controls.Add(this.fPdfLabel25);
+            this.pnlContents.Controls.Add(this.fPdfLabel8);
+            this.pnlContents.Controls.Add(this.fPdfLabel1);
+            this.pnlContents.Controls.Add(this.fPdfLabel11);
+            this.pnlContents.Controls.Add(this.fPdfLabel16);
+            this.pnlContents.Controls.Add(this.lblCompanyFax);
+            this.pnlContents.Controls.Add(this.fPdfLabel13);
+            this.pnlContents.Controls.Add(this.lblCompanyName);
+            this.pnlContents.Controls.Add(this.dateToPapper);
+            this.pnlContents.Controls.Add(this.pnlSignature);
+            this.pnlContents.Controls.Add(this.lblSellerTaxCode);
+            this.pnlContents.Controls.Add(this.lblCompanyPhone);
+            this.pnlContents.Controls.Add(this.lblSellerAddress);
+            this.pnlContents.Controls.Add(this.fPdfLabel119);
+            this.pnlContents.Controls.Add(this.fPdfLabel118);
+            this.pnlContents.Controls.Add(this.fPdfLabel114);
+            this.pnlContents.Controls.Add(this.fPdfLabel113);
+            this.pnlContents.Controls.Add(this.fPdfLabel112);
+            this.pnlContents.Controls.Add(this.fPdfLabel111);
+            this.pnlContents.Controls.Add(this.lblAmountinwords);
+            this.pnlContents.Controls.Add(this.fPdfLabel109);
+            this.pnlContents.Controls.Add(this.pnlDetail);
+            this.pnlContents.Controls.Add(this.fPdfLabel39);
+            this.pnlContents.Controls.Add(this.fPdfLabel40);
+            this.pnlContents.Controls.Add(this.fPdfLabel34);
+            this.pnlContents.Controls.Add(this.fPdfLabel35);
+            this.pnlContents.Controls.Add(this.fPdfLabel36);
+            this.pnlContents.Controls.Add(this.fPdfLabel37);
+            this.pnlContents.Controls.Add(this.fPdfLabel38);
+            this.pnlContents.Controls.Add(this.fPdfLabel33);
+            this.pnlContents.Controls.Add(this.fPdfLabel32);
+            this.pnlContents.Controls.Add(this.fPdfLabel31);
+            this.pnlContents.Controls.Add(this.fPdfLabel30);
+            this.pnlContents.Controls.Add(this.fPdfLabel29);
+            this.pnlContents.Controls.Add(this.lblCusPayment);
+            this.pnlContents.Controls.Add(this.fPdfLabel22);
+            this.pnlContents.Controls.Add(this.fPdfLabel21);
+            this.pnlContents.Controls.Add(this.fPdfLabel20);
+            this.pnlContents.Controls.Add(this.fPdfLabel19);
+            this.pnlContents.Controls.Add(this.fPdfLabel18);
+            this.pnlContents.Controls.Add(this.fPdfLabel17);
+            this.pnlContents.Controls.Add(this.pictureBox1);
+            this.pnlContents.Controls.Add(this.fPdfLabel7);
+            this.pnlContents.Controls.Add(this.fPdfLabel5);
+            this.pnlContents.Controls.Add(this.fPdfLabel4);
+            this.pnlContents.Controls.Add(this.fPdfLabel3);
+            this.pnlContents.Controls.Add(this.lblMasothue);
+            this.pnlContents.Controls.Add(this.persontopapper);
+            this.pnlContents.Location = new System.Drawing.Point(50, 30);
+            this.pnlContents.MaxRow = 1;
+            this.pnlContents.Name = "pnlContents";
+            this.pnlContents.PageType = JALVIREX_Utils.PDF.PDFLib.PageType.A4Hor;
+            this.pnlContents.PnDetail = null;
+            this.pnlContents.Size = new System.Drawing.Size(730, 1060);
+            this.pnlContents.TabIndex = 0;
+            // 
+            // lblCusAddress2
+            // 
+            this.lblCusAddress2.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusAddress2.ColumnName = "cusaddress";
+            this.lblCusAddress2.DBValue = "";
+            this.lblCusAddress2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties1.Rotation = 0;
+            fPdfProperties1.TableColumn = "invoicecustomeraddress2";
+            fPdfProperties1.TableRow = 0;
+            this.lblCusAddress2.FPdfProperties = fPdfProperties1;
+            this.lblCusAddress2.IsShowLineBottom = true;
+            this.lblCusAddress2.IsShowLineLeft = false;
+            this.lblCusAddress2.IsShowLineRight = false;
+            this.lblCusAddress2.IsShowLineTop = false;
+            this.lblCusAddress2.LineColor = System.Drawing.Color.Black;
+            this.lblCusAddress2.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusAddress2.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress2.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress2.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress2.Location = new System.Drawing.Point(10, 382);
+            this.lblCusAddress2.Margin = new System.Windows.Forms.Padding(0);
+            this.lblCusAddress2.MultiLine = false;
+            this.lblCusAddress2.Name = "lblCusAddress2";
+            this.lblCusAddress2.Size = new System.Drawing.Size(715, 22);
+            this.lblCusAddress2.TabIndex = 130;
+            this.lblCusAddress2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusCompany2
+            // 
+            this.lblCusCompany2.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusCompany2.ColumnName = "cuscompanyname";
+            this.lblCusCompany2.DBValue = "";
+            this.lblCusCompany2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties2.Rotation = 0;
+            fPdfProperties2.TableColumn = "invoicecompanyname2";
+            fPdfProperties2.TableRow = 0;
+            this.lblCusCompany2.FPdfProperties = fPdfProperties2;
+            this.lblCusCompany2.IsShowLineBottom = true;
+            this.lblCusCompany2.IsShowLineLeft = false;
+            this.lblCusCompany2.IsShowLineRight = false;
+            this.lblCusCompany2.IsShowLineTop = false;
+            this.lblCusCompany2.LineColor = System.Drawing.Color.Black;
+            this.lblCusCompany2.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusCompany2.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany2.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany2.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany2.Location = new System.Drawing.Point(9, 314);
+            this.lblCusCompany2.Margin = new System.Windows.Forms.Padding(0);
+            this.lblCusCompany2.MultiLine = false;
+            this.lblCusCompany2.Name = "lblCusCompany2";
+            this.lblCusCompany2.Size = new System.Drawing.Size(716, 22);
+            this.lblCusCompany2.TabIndex = 129;
+            this.lblCusCompany2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyEmail
+            // 
+            this.lblCompanyEmail.ColumnName = "sellerPhone";
+            this.lblCompanyEmail.DBValue = "";
+            this.lblCompanyEmail.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties3.Rotation = 0;
+            fPdfProperties3.TableColumn = "companyemail";
+            fPdfProperties3.TableRow = 0;
+            this.lblCompanyEmail.FPdfProperties = fPdfProperties3;
+            this.lblCompanyEmail.IsShowLineBottom = true;
+            this.lblCompanyEmail.IsShowLineLeft = false;
+            this.lblCompanyEmail.IsShowLineRight = false;
+            this.lblCompanyEmail.IsShowLineTop = false;
+            this.lblCompanyEmail.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyEmail.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCompanyEmail.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyEmail.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyEmail.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyEmail.Location = new System.Drawing.Point(405, 218);
+            this.lblCompanyEmail.MultiLine = false;
+            this.lblCompanyEmail.Name = "lblCompanyEmail";
+            this.lblCompanyEmail.Size = new System.Drawing.Size(320, 22);
+            this.lblCompanyEmail.TabIndex = 128;
+            this.lblCompanyEmail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyWebsite
+            // 
+            this.lblCompanyWebsite.ColumnName = "sellerPhone";
+            this.lblCompanyWebsite.DBValue = "";
+            this.lblCompanyWebsite.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties4.Rotation = 0;
+            fPdfProperties4.TableColumn = "companywebsite";
+            fPdfProperties4.TableRow = 0;
+            this.lblCompanyWebsite.FPdfProperties = fPdfProperties4;
+            this.lblCompanyWebsite.IsShowLineBottom = true;
+            this.lblCompanyWebsite.IsShowLineLeft = false;
+            this.lblCompanyWebsite.IsShowLineRight = false;
+            this.lblCompanyWebsite.IsShowLineTop = false;
+            this.lblCompanyWebsite.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyWebsite.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCompanyWebsite.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyWebsite.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyWebsite.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyWebsite.Location = new System.Drawing.Point(85, 218);
+            this.lblCompanyWebsite.MultiLine = false;
+            this.lblCompanyWebsite.Name = "lblCompanyWebsite";
+            this.lblCompanyWebsite.Size = new System.Drawing.Size(257, 22);
+            this.lblCompanyWebsite.TabIndex = 126;
+            this.lblCompanyWebsite.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCompanyBankAccount
+            // 
+            this.lblCompanyBankAccount.ColumnName = "sellerBankAccount";
+            this.lblCompanyBankAccount.DBValue = "";
+            this.lblCompanyBankAccount.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties5.Rotation = 0;
+            fPdfProperties5.TableColumn = "companybankaccount";
+            fPdfProperties5.TableRow = 0;
+            this.lblCompanyBankAccount.FPdfProperties = fPdfProperties5;
+            this.lblCompanyBankAccount.IsShowLineBottom = true;
+            this.lblCompanyBankAccount.IsShowLineLeft = false;
+            this.lblCompanyBankAccount.IsShowLineRight = false;
+            this.lblCompanyBankAccount.IsShowLineTop = false;
+            this.lblCompanyBankAccount.LineColor = System.Drawing.Color.Black;
+            this.lblCompanyBankAccount.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCompanyBankAccount.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCompanyBankAccount.Location = new System.Drawing.Point(195, 240);
+            this.lblCompanyBankAccount.MultiLine = false;
+            this.lblCompanyBankAccount.Name = "lblCompanyBankAccount";
+            this.lblCompanyBankAccount.Size = new System.Drawing.Size(530, 22);
+            this.lblCompanyBankAccount.TabIndex = 110;
+            this.lblCompanyBankAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusBankAccount
+            // 
+            this.lblCusBankAccount.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusBankAccount.ColumnName = "cusbankaccount";
+            this.lblCusBankAccount.DBValue = "";
+            this.lblCusBankAccount.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties6.Rotation = 0;
+            fPdfProperties6.TableColumn = "invoicebankaccount";
+            fPdfProperties6.TableRow = 0;
+            this.lblCusBankAccount.FPdfProperties = fPdfProperties6;
+            this.lblCusBankAccount.IsShowLineBottom = true;
+            this.lblCusBankAccount.IsShowLineLeft = false;
+            this.lblCusBankAccount.IsShowLineRight = false;
+            this.lblCusBankAccount.IsShowLineTop = false;
+            this.lblCusBankAccount.LineColor = System.Drawing.Color.Black;
+            this.lblCusBankAccount.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusBankAccount.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusBankAccount.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusBankAccount.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusBankAccount.Location = new System.Drawing.Point(197, 404);
+            this.lblCusBankAccount.MultiLine = false;
+            this.lblCusBankAccount.Name = "lblCusBankAccount";
+            this.lblCusBankAccount.Size = new System.Drawing.Size(528, 22);
+            this.lblCusBankAccount.TabIndex = 25;
+            this.lblCusBankAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusAddress
+            // 
+            this.lblCusAddress.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusAddress.ColumnName = "cusaddress";
+            this.lblCusAddress.DBValue = "";
+            this.lblCusAddress.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties7.Rotation = 0;
+            fPdfProperties7.TableColumn = "invoicecustomeraddress";
+            fPdfProperties7.TableRow = 0;
+            this.lblCusAddress.FPdfProperties = fPdfProperties7;
+            this.lblCusAddress.IsShowLineBottom = true;
+            this.lblCusAddress.IsShowLineLeft = false;
+            this.lblCusAddress.IsShowLineRight = false;
+            this.lblCusAddress.IsShowLineTop = false;
+            this.lblCusAddress.LineColor = System.Drawing.Color.Black;
+            this.lblCusAddress.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusAddress.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusAddress.Location = new System.Drawing.Point(147, 360);
+            this.lblCusAddress.Margin = new System.Windows.Forms.Padding(0);
+            this.lblCusAddress.MultiLine = false;
+            this.lblCusAddress.Name = "lblCusAddress";
+            this.lblCusAddress.Size = new System.Drawing.Size(578, 22);
+            this.lblCusAddress.TabIndex = 23;
+            this.lblCusAddress.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusCompany
+            // 
+            this.lblCusCompany.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusCompany.ColumnName = "cuscompanyname";
+            this.lblCusCompany.DBValue = "";
+            this.lblCusCompany.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties8.Rotation = 0;
+            fPdfProperties8.TableColumn = "invoicecompanyname";
+            fPdfProperties8.TableRow = 0;
+            this.lblCusCompany.FPdfProperties = fPdfProperties8;
+            this.lblCusCompany.IsShowLineBottom = true;
+            this.lblCusCompany.IsShowLineLeft = false;
+            this.lblCusCompany.IsShowLineRight = false;
+            this.lblCusCompany.IsShowLineTop = false;
+            this.lblCusCompany.LineColor = System.Drawing.Color.Black;
+            this.lblCusCompany.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusCompany.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusCompany.Location = new System.Drawing.Point(210, 292);
+            this.lblCusCompany.Margin = new System.Windows.Forms.Padding(0);
+            this.lblCusCompany.MultiLine = false;
+            this.lblCusCompany.Name = "lblCusCompany";
+            this.lblCusCompany.Size = new System.Drawing.Size(515, 22);
+            this.lblCusCompany.TabIndex = 21;
+            this.lblCusCompany.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusName
+            // 
+            this.lblCusName.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusName.ColumnName = "cusname";
+            this.lblCusName.DBValue = "";
+            this.lblCusName.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties9.Rotation = 0;
+            fPdfProperties9.TableColumn = "invoicecustomername";
+            fPdfProperties9.TableRow = 0;
+            this.lblCusName.FPdfProperties = fPdfProperties9;
+            this.lblCusName.IsShowLineBottom = true;
+            this.lblCusName.IsShowLineLeft = false;
+            this.lblCusName.IsShowLineRight = false;
+            this.lblCusName.IsShowLineTop = false;
+            this.lblCusName.LineColor = System.Drawing.Color.Black;
+            this.lblCusName.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusName.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusName.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusName.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusName.Location = new System.Drawing.Point(239, 270);
+            this.lblCusName.MultiLine = false;
+            this.lblCusName.Name = "lblCusName";
+            this.lblCusName.Size = new System.Drawing.Size(486, 22);
+            this.lblCusName.TabIndex = 20;
+            this.lblCusName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // lblCusTaxcode
+            // 
+            this.lblCusTaxcode.BackColor = System.Drawing.Color.Transparent;
+            this.lblCusTaxcode.ColumnName = "custaxcode";
+            this.lblCusTaxcode.DBValue = "";
+            this.lblCusTaxcode.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties10.Rotation = 0;
+            fPdfProperties10.TableColumn = "invoicetaxcode";
+            fPdfProperties10.TableRow = 0;
+            this.lblCusTaxcode.FPdfProperties = fPdfProperties10;
+            this.lblCusTaxcode.IsShowLineBottom = true;
+            this.lblCusTaxcode.IsShowLineLeft = false;
+            this.lblCusTaxcode.IsShowLineRight = false;
+            this.lblCusTaxcode.IsShowLineTop = false;
+            this.lblCusTaxcode.LineColor = System.Drawing.Color.Black;
+            this.lblCusTaxcode.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.lblCusTaxcode.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusTaxcode.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusTaxcode.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.lblCusTaxcode.Location = new System.Drawing.Point(170, 337);
+            this.lblCusTaxcode.MultiLine = false;
+            this.lblCusTaxcode.Name = "lblCusTaxcode";
+            this.lblCusTaxcode.Size = new System.Drawing.Size(147, 22);
+            this.lblCusTaxcode.TabIndex = 22;
+            this.lblCusTaxcode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fPdfLabel95
+            // 
+            this.fPdfLabel95.BackColor = System.Drawing.Color.Transparent;
+            this.fPdfLabel95.ColumnName = "";
+            this.fPdfLabel95.DBValue = ":";
+            this.fPdfLabel95.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties11.Rotation = 0;
+            fPdfProperties11.TableColumn = "";
+            fPdfProperties11.TableRow = 0;
+            this.fPdfLabel95.FPdfProperties = fPdfProperties11;
+            this.fPdfLabel95.IsShowLineBottom = false;
+            this.fPdfLabel95.IsShowLineLeft = false;
+            this.fPdfLabel95.IsShowLineRight = false;
+            this.fPdfLabel95.IsShowLineTop = false;
+            this.fPdfLabel95.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel95.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dash;
+            this.fPdfLabel95.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel95.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel95.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel95.Location = new System.Drawing.Point(583, 338);
+            this.fPdfLabel95.MultiLine = false;
+            this.fPdfLabel95.Name = "fPdfLabel95";
+            this.fPdfLabel95.Size = new System.Drawing.Size(17, 22);
+            this.fPdfLabel95.TabIndex = 184;
+            this.fPdfLabel95.Text = ":";
+            this.fPdfLabel95.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fPdfLabel94
+            // 
+            this.fPdfLabel94.ColumnName = "";
+            this.fPdfLabel94.DBValue = "";
+            this.fPdfLabel94.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties12.Rotation = 0;
+            fPdfProperties12.TableColumn = "nam";
+            fPdfProperties12.TableRow = 0;
+            this.fPdfLabel94.FPdfProperties = fPdfProperties12;
+            this.fPdfLabel94.IsShowLineBottom = true;
+            this.fPdfLabel94.IsShowLineLeft = false;
+            this.fPdfLabel94.IsShowLineRight = false;
+            this.fPdfLabel94.IsShowLineTop = false;
+            this.fPdfLabel94.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel94.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.fPdfLabel94.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel94.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel94.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel94.Location = new System.Drawing.Point(473, 86);
+            this.fPdfLabel94.MultiLine = false;
+            this.fPdfLabel94.Name = "fPdfLabel94";
+            this.fPdfLabel94.Size = new System.Drawing.Size(41, 25);
+            this.fPdfLabel94.TabIndex = 183;
+            this.fPdfLabel94.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // fPdfLabel93
+            // 
+            this.fPdfLabel93.ColumnName = "";
+            this.fPdfLabel93.DBValue = "";
+            this.fPdfLabel93.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            fPdfProperties13.Rotation = 0;
+            fPdfProperties13.TableColumn = "thang";
+            fPdfProperties13.TableRow = 0;
+            this.fPdfLabel93.FPdfProperties = fPdfProperties13;
+            this.fPdfLabel93.IsShowLineBottom = true;
+            this.fPdfLabel93.IsShowLineLeft = false;
+            this.fPdfLabel93.IsShowLineRight = false;
+            this.fPdfLabel93.IsShowLineTop = false;
+            this.fPdfLabel93.LineColor = System.Drawing.Color.Black;
+            this.fPdfLabel93.LineStyleBottom = System.Drawing.Drawing2D.DashStyle.Dot;
+            this.fPdfLabel93.LineStyleLeft = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel93.LineStyleRight = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel93.LineStyleTop = System.Drawing.Drawing2D.DashStyle.Solid;
+            this.fPdfLabel93.Location = new System.Drawing.Point(365, 85);
+            this.fPdfLabel93.MultiLine = false;
+            this.fPdfLabel93.Name = "fPdfLabel93";
+            this.fPdfLabel93.Size = new System.Drawing.Size(30, 25);
+            this.fPdfLabel93.TabIndex = 182;
+            this.fPdfLabel93.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // fPdfLabel92
+            // 
+            this.fPdfLabel92.ColumnName = "";
+            this.fPdfLabel92.DBValue = "";
+            this.fPdfLabel92.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
         }
+
+        #endregion
     }
 }
