@@ -36,26 +36,26 @@ namespace BelbeTix.Invoices
         {
             try
             {
-                FPdfLabel addlbl = null;
-                FPdfText addtxt = null;
+                FPdfLabel lbl = null;
+                FPdfText txt = null;
                 foreach (Control ctrl in pnl.Controls)
                 {
                     if (ctrl is FPdfLabel)
                     {
-                        addlbl = ctrl as FPdfLabel;
-                        if (dt.Columns.Contains(addlbl.FPdfProperties.TableColumn))
+                        lbl = ctrl as FPdfLabel;
+                        if (dt.Columns.Contains(lbl.FPdfProperties.TableColumn))
                         {
                             // Each bound label takes its value from row idx only. Controls whose
                             // TableColumn is not a column of the table keep their current text.
-                            addlbl.Text = dt.Rows[idx][addlbl.FPdfProperties.TableColumn].ToString();
+                            lbl.Text = dt.Rows[idx][lbl.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfText)
                     {
-                        addtxt = ctrl as FPdfText;
-                        if (dt.Columns.Contains(addtxt.FPdfProperties.TableColumn))
+                        txt = ctrl as FPdfText;
+                        if (dt.Columns.Contains(txt.FPdfProperties.TableColumn))
                         {
-                            addtxt.Text = dt.Rows[idx][addtxt.FPdfProperties.TableColumn].ToString();
+                            txt.Text = dt.Rows[idx][txt.FPdfProperties.TableColumn].ToString();
                         }
                     }
                     else if (ctrl is FPdfPanel)
@@ -308,7 +308,7 @@ namespace BelbeTix.Invoices
                 // The order of these element names must match the column order of each label row
                 // below, because both are indexed by the same columnNo.
                 string[] itemsfield = new string[] { "lineNumber", "itemName", "itemUnit", "itemQuantity", "itemPrice", "itemAmount" };
-                FPdfLabel[][] controlRowNoses = new FPdfLabel[][]
+                FPdfLabel[][] itemRowLabels = new FPdfLabel[][]
                 {
                         new FPdfLabel[]{ lblRowNumber1, lblProductName1, lblDVT1, lblSL1, lblDG1, lblTTien1 },
                         new FPdfLabel[]{ lblRowNumber2, lblProductName2, lblDVT2, lblSL2, lblDG2, lblTTien2 },
@@ -322,24 +322,24 @@ namespace BelbeTix.Invoices
                         new FPdfLabel[]{ lblRowNumber10, lblProductName10, lblDVT10, lblSL10, lblDG10, lblTTien10 }
                 };
 
-                for (int rowNo = 0; rowNo < controlRowNoses.Length; rowNo++)
+                for (int rowNo = 0; rowNo < itemRowLabels.Length; rowNo++)
                 {
                     // A row is exported only when its row-number label holds text, so blank grid
                     // rows produce no item element. Rows are not required to be contiguous: if
                     // rows 1 and 3 are filled and row 2 is blank, two items are written.
-                    if (controlRowNoses[rowNo][0].Text != "")
+                    if (itemRowLabels[rowNo][0].Text != "")
                     {
                         XmlElement item = doc.CreateElement("item");
                         items.AppendChild(item);
 
-                        for (int columnNo = 0; columnNo < controlRowNoses[rowNo].Length; columnNo++)
+                        for (int columnNo = 0; columnNo < itemRowLabels[rowNo].Length; columnNo++)
                         {
                             XmlElement p = doc.CreateElement(itemsfield[columnNo]);
                             // Columns from index 3 on (quantity, price, amount) have their
                             // thousands separators stripped, so "1,250,000" is written as
                             // "1250000". Name, unit and row number keep their text as displayed.
-                            if (columnNo > 2) p.AppendChild(doc.CreateTextNode(controlRowNoses[rowNo][columnNo].Text.Replace(",", "")));
-                            else p.AppendChild(doc.CreateTextNode(controlRowNoses[rowNo][columnNo].Text));
+                            if (columnNo > 2) p.AppendChild(doc.CreateTextNode(itemRowLabels[rowNo][columnNo].Text.Replace(",", "")));
+                            else p.AppendChild(doc.CreateTextNode(itemRowLabels[rowNo][columnNo].Text));
                             item.AppendChild(p);
                         }
                     }
