@@ -55,9 +55,9 @@ namespace BelbeTix.Invoices
                 XmlElement elementSellerAddress = xmlDoc.CreateElement("sellerAddress");
                 elementSellerAddress.AppendChild(xmlDoc.CreateTextNode(lblSellerAddress.Text));
                 elementSeller.AppendChild(elementSellerAddress);
-                XmlElement elementSerllerTel = xmlDoc.CreateElement("sellerTel");
-                elementSerllerTel.AppendChild(xmlDoc.CreateTextNode(lblCompanyPhone.Text));
-                elementSeller.AppendChild(elementSerllerTel);
+                XmlElement elementSellerTel = xmlDoc.CreateElement("sellerTel");
+                elementSellerTel.AppendChild(xmlDoc.CreateTextNode(lblCompanyPhone.Text));
+                elementSeller.AppendChild(elementSellerTel);
                 XmlElement elementSellerFax = xmlDoc.CreateElement("sellerFax");
                 elementSellerFax.AppendChild(xmlDoc.CreateTextNode(lblCompanyFax.Text));
                 elementSeller.AppendChild(elementSellerFax);
@@ -168,18 +168,18 @@ namespace BelbeTix.Invoices
             try
             {
                 System.Data.DataRow row = dtheader.Rows[0];
-                string s = row["invoiceIssuedDate"].ToString();
-                string[] results = s.Split('/');
+                string issuedDate = row["invoiceIssuedDate"].ToString();
+                string[] dateParts = issuedDate.Split('/');
 
                 string signBy = row["sellersignedname"].ToString();
                 lblSignBy.Text = "Được ký bởi: " + signBy;
-                if (results.Length > 2)
+                if (dateParts.Length > 2)
                 {
-                    fPdfLabel92.Text = results[0];
-                    fPdfLabel93.Text = results[1];
-                    fPdfLabel94.Text = results[2];
+                    fPdfLabel92.Text = dateParts[0];
+                    fPdfLabel93.Text = dateParts[1];
+                    fPdfLabel94.Text = dateParts[2];
                     if (signBy != "")
-                        lblSignDate.Text = "Ngày ký: Ngày " + results[0] + " tháng " + results[1] + " năm " + results[2];
+                        lblSignDate.Text = "Ngày ký: Ngày " + dateParts[0] + " tháng " + dateParts[1] + " năm " + dateParts[2];
                 }
                 lblInvoiceTempate.Text = row["templateCode"].ToString();
                 lblInvoiceSymbol.Text = row["invoiceSeries"].ToString();
