@@ -301,13 +301,13 @@ namespace BelbeTix.Invoices
                         products.AppendChild(product);
                         for (int i = 0; i < lblPros[j].Length; i++)
                         {
-                            XmlElement products0 = xml.CreateElement(fldPros[i]);
+                            XmlElement itemField = xml.CreateElement(fldPros[i]);
                             // Columns from quantity onward are numeric, so thousands separators
                             // are stripped: "1,500,000" becomes "1500000".
                             if(i>2)
-                                products0.AppendChild(xml.CreateTextNode(lblPros[j][i].Text.Replace(",", "")));
-                            else products0.AppendChild(xml.CreateTextNode(lblPros[j][i].Text));
-                            product.AppendChild(products0);
+                                itemField.AppendChild(xml.CreateTextNode(lblPros[j][i].Text.Replace(",", "")));
+                            else itemField.AppendChild(xml.CreateTextNode(lblPros[j][i].Text));
+                            product.AppendChild(itemField);
                         }
                     }
                 }
