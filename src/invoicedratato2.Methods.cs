@@ -65,7 +65,7 @@ namespace BelbeTix.Invoices
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -293,14 +293,14 @@ namespace BelbeTix.Invoices
                         for (int j = 0; j < aReportLabel[i].Length; j++)
                         {
 
-                            XmlElement NodeTemp = xmlDoc.CreateElement(astrIds[j]);
+                            XmlElement NodeItemField = xmlDoc.CreateElement(astrIds[j]);
                             // Columns from index 3 on (quantity, price, amount) are numbers shown
                             // with thousands separators. Commas are stripped so the XML holds
                             // plain digits, e.g. "1,250,000" becomes "1250000". Row number, name
                             // and unit are written as shown.
-                            if (j > 2) NodeTemp.AppendChild(xmlDoc.CreateTextNode(aReportLabel[i][j].Text.Replace(",", "")));
-                            else NodeTemp.AppendChild(xmlDoc.CreateTextNode(aReportLabel[i][j].Text));
-                            NodeItem.AppendChild(NodeTemp);
+                            if (j > 2) NodeItemField.AppendChild(xmlDoc.CreateTextNode(aReportLabel[i][j].Text.Replace(",", "")));
+                            else NodeItemField.AppendChild(xmlDoc.CreateTextNode(aReportLabel[i][j].Text));
+                            NodeItem.AppendChild(NodeItemField);
                         }
 
                     }
@@ -331,7 +331,7 @@ namespace BelbeTix.Invoices
                 // Success is judged by the file existing after the save. Any exception while
                 // building or saving returns false.
                 return File.Exists(xmlpath);
-            }catch(Exception ex)
+            }catch(Exception)
             {
 
             }
@@ -347,17 +347,17 @@ namespace BelbeTix.Invoices
                 // Only the first row is read. An empty table throws, the exception is swallowed,
                 // and no label is changed.
                 DataRow drHeader = dtheader.Rows[0];
-                string signeddate = drHeader["invoiceIssuedDate"].ToString();
-                string[] signed = signeddate.Split('/');
+                string issuedDate = drHeader["invoiceIssuedDate"].ToString();
+                string[] dateParts = issuedDate.Split('/');
                 string signedName = drHeader["sellersignedname"].ToString();
                 lblSignBy.Text = "Được ký bởi: " + signedName;
                 // Day, month and year labels are set only when the issued date splits into at
                 // least three parts on '/'. Otherwise they keep their previous text.
-                if (signed.Length > 2)
+                if (dateParts.Length > 2)
                 {
-                    fPdfLabel79.Text = signed[0];
-                    fPdfLabel80.Text = signed[1];
-                    fPdfLabel81.Text = signed[2];
+                    fPdfLabel79.Text = dateParts[0];
+                    fPdfLabel80.Text = dateParts[1];
+                    fPdfLabel81.Text = dateParts[2];
                     // The signing date is shown only when a signer name is present, so an unsigned
                     // invoice shows no signing date.
                     if (signedName != "")
@@ -365,7 +365,7 @@ namespace BelbeTix.Invoices
                         // The third date part may carry a time after the year, so only its first
                         // four characters are kept, e.g. "05/03/2021 10:20" gives "2021". A shorter
                         // third part is shown whole.
-                        lblSignDate.Text = "Ngày ký: Ngày " + signed[0] + " tháng " + signed[1] + " năm " + (signed[2].Length > 4 ? signed[2].Substring(0, 4) : signed[2]);
+                        lblSignDate.Text = "Ngày ký: Ngày " + dateParts[0] + " tháng " + dateParts[1] + " năm " + (dateParts[2].Length > 4 ? dateParts[2].Substring(0, 4) : dateParts[2]);
                     }
                 }
                 lblInvoiceTempate.Text = drHeader["templateCode"].ToString();
@@ -384,7 +384,7 @@ namespace BelbeTix.Invoices
                 // The total with VAT is written to two labels, so both show the same value.
                 fPdfLabel74.Text = drHeader["totalAmountWithVAT"].ToString();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
